@@ -1,5 +1,5 @@
 using Account.Helpers;
-using DatabaseConnection;
+using static DatabaseConnection;
 using System.Data;
 using System.Data.SqlClient;
 

@@ -1,5 +1,6 @@
 using Account.Helpers;
 using Account.Models;
+using sp_RefererSelect = EntityDataProjects.sp_RefererSelect_Result;
 using Dapper;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;

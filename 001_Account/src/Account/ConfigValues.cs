@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using Account.Models;
+using EntityDataProjects.Models;
 using Account.Helpers;
 using System.Windows.Forms;
 using System.Configuration;

@@ -96,7 +96,7 @@ namespace Account
                     // If it returns none, FirstOrDefault gives null, the property reads throw, the
                     // catch below reports the error, and the lab buttons keep their designer
                     // Enabled state.
-                    var userlist = global::Account.Helpers.DapperHelper.QueryStoredProcedure<global::Account.Models.Userlist>("sp_UserlistSelectById", new
+                    var userlist = global::Account.Helpers.DapperHelper.QueryStoredProcedure<global::AccountFunction.TblUser>("sp_UserlistSelectById", new
                     {
                         userid = DatabaseConnection.gUserid.ToString(),
                     });
@@ -229,8 +229,8 @@ namespace Account
         {
             // mode is static, so the value is set before the form is created and stays set for any
             // later instance. Show is non-modal, so several voucher windows can be open at once.
-            global::Account.Account.VoucherSetupfrm.mode = "Insert";
-            global::Account.Account.VoucherSetupfrm VoucherSetupfrm = new global::Account.Account.VoucherSetupfrm();
+            global::Account.Account.VoucherEntrySetup.mode = "Insert";
+            global::Account.Account.VoucherEntrySetup VoucherSetupfrm = new global::Account.Account.VoucherEntrySetup();
             VoucherSetupfrm.Show();
         }
 
@@ -552,7 +552,7 @@ namespace Account
 
         private void postOperativeNursingRecordToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Hospital.PostOperativeNursingRecord s = new Hospital.PostOperativeNursingRecord();
+            Hospital.NurseDailyRecord s = new Hospital.NurseDailyRecord();
             s.ShowDialog();
         }
 

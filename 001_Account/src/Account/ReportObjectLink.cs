@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
+using CrystalReportsRDLCWinApp;
 
 namespace Account
 {
@@ -59,7 +60,7 @@ namespace Account
         {
             if (report == "JBOOK")
             {
-                Account.AccountReports.jbook_rpt rpt = new AccountReports.jbook_rpt();
+                global::Account.AccountReports.jbook_rpt rpt = new AccountReports.jbook_rpt();
                 rpt.SetDataSource(ds.Tables["sp_jbookSelect"]);
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["company1"]; textObj.Text = COMPANY;
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj1 = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["address"]; textObj1.Text = ADDRESS;
@@ -70,7 +71,7 @@ namespace Account
             }
             if (report == "JBOOKALL")
             {
-                Account.AccountReports.jbook_rpt rpt = new AccountReports.jbook_rpt();
+                global::Account.AccountReports.jbook_rpt rpt = new AccountReports.jbook_rpt();
                 rpt.SetDataSource(ds.Tables["sp_JbookSelectAll"]);
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["company1"]; textObj.Text = COMPANY;
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj1 = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["address"]; textObj1.Text = ADDRESS;
@@ -81,7 +82,7 @@ namespace Account
             }
             if (report == "GENERALLEDGER")
             {
-                Account.AccountReports.GeneralLedgerReport_rpt rpt = new AccountReports.GeneralLedgerReport_rpt();
+                global::Account.AccountReports.GeneralLedgerReport_rpt rpt = new AccountReports.GeneralLedgerReport_rpt();
                 rpt.SetDataSource(ds.Tables["sp_temp_GeneralReportLedgerSelect"]);
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["company1"]; textObj.Text = COMPANY;
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj1 = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["address"]; textObj1.Text = ADDRESS;
@@ -94,7 +95,7 @@ namespace Account
             if (report == "STATEMENT")
             {
 
-                Account.AccountReports.statement_rpt rpt = new AccountReports.statement_rpt();
+                global::Account.AccountReports.statement_rpt rpt = new AccountReports.statement_rpt();
                 rpt.SetDataSource(ds.Tables["sp_SubLedgerReport"]);
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["company1"]; textObj.Text = COMPANY;
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj1 = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["address"]; textObj1.Text = ADDRESS;
@@ -109,7 +110,7 @@ namespace Account
             if (report == "TRIALBALANCE")
             {
 
-                Account.AccountReports.TrialBalanceReport_rpt rpt = new AccountReports.TrialBalanceReport_rpt();
+                global::Account.AccountReports.TrialBalanceReport_rpt rpt = new AccountReports.TrialBalanceReport_rpt();
                 rpt.SetDataSource(ds.Tables["sp_temp_TrialBalanceReportSelect"]);
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["company1"]; textObj.Text = COMPANY;
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj1 = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["address"]; textObj1.Text = ADDRESS;
@@ -141,7 +142,7 @@ namespace Account
 
                 // Profit and loss reuses the trial balance template with the P&L data table. So
                 // the same object names, and the same foreign-currency hiding, apply here.
-                Account.AccountReports.TrialBalanceReport_rpt rpt = new AccountReports.TrialBalanceReport_rpt();
+                global::Account.AccountReports.TrialBalanceReport_rpt rpt = new AccountReports.TrialBalanceReport_rpt();
                 rpt.SetDataSource(ds.Tables["sp_PLBSReportSelect"]);
                 if (ConfigValues.gADVANCE_COMPILE != "ACCOUNT")
                 {
@@ -163,13 +164,13 @@ namespace Account
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj2 = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["from_date"]; textObj2.Text = FROM_DATE;
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj3 = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["adate"]; textObj3.Text = ADATE;
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj4 = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["bdate"]; textObj4.Text = BDATE;
-                CrystalDecisions.CrystalReports.Engine.TextObject textObj5 = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["caption"]; textObj5.Text = CAPTION;
+                CrystalDecisions.CrystalReports.Engine.TextObject textObj5a = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["caption"]; textObj5a.Text = CAPTION;
                 crystalReportViewer1.ReportSource = rpt; ReportObjectLink.CrystalRerportDocument = rpt;
             }
             if (report == "TRIALDRCR")
             {
 
-                Account.AccountReports.TrialBalanceDrCrReport_rpt rpt = new AccountReports.TrialBalanceDrCrReport_rpt();
+                global::Account.AccountReports.TrialBalanceDrCrReport_rpt rpt = new AccountReports.TrialBalanceDrCrReport_rpt();
                 rpt.SetDataSource(ds.Tables["sp_TrialBalanceDrCrSelect"]);
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["company1"]; textObj.Text = COMPANY;
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj1 = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["address"]; textObj1.Text = ADDRESS;
@@ -228,7 +229,7 @@ namespace Account
                 Double dramount = Convert.ToDouble(SumId.debit);
                 String Fcdebit = SumId.fc_debit;
                 String TotalAmt = AccountFunction.Inwords(dramount);
-                Account.AccountReports.voucher_rpt rpt = new AccountReports.voucher_rpt();
+                global::Account.AccountReports.voucher_rpt rpt = new AccountReports.voucher_rpt();
                 rpt.SetDataSource(ds.Tables["sp_jbookselectbyid"]);
                 // "Only" is appended with no space, so any spacing must come from the Inwords
                 // result.
@@ -250,7 +251,7 @@ namespace Account
                 // distinct and each one picks exactly one template.
                 if (ConfigValues.gLabReportCompile == "LABREPORTTEST")
                 {
-                    rpt = new Account.Billing.LabReportRENNOTO6_rpt();
+                    rpt = new global::Account.Billing.LabReportRENNOTO6_rpt();
                     if (ConfigValues.gLABCTRLUSER == "YES")
                     {
                         // With lab control on, the "Section5" block is swapped for the group
@@ -261,19 +262,19 @@ namespace Account
                 }
                 if (ConfigValues.gLabReportCompile == "LABREPORTTEST2")
                 {
-                    rpt = new Account.Billing.LabReportRENNOTO_rpt();
+                    rpt = new global::Account.LabReportRENNOTO_rpt();
                 }
                 if (ConfigValues.gLabReportCompile == "LABREPORTTEST3")
                 {
-                    rpt = new Account.Billing.LabReportRENNOTO3_rpt();
+                    rpt = new global::Account.Billing.LabReportRENNOTO3_rpt();
                 }
                 if (ConfigValues.gLabReportCompile == "LABREPORTTEST4")
                 {
-                    rpt = new Account.Billing.LabReportRENNOTO4_rpt();
+                    rpt = new global::Account.Billing.LabReportRENNOTO4_rpt();
                 }
                 if (ConfigValues.gLabReportCompile == "LABREPORTTEST5")
                 {
-                    rpt = new Account.Billing.LabReportRENNOTO5_rpt();
+                    rpt = new global::Account.Billing.LabReportRENNOTO5_rpt();
                 }
 
                 // The main data must be bound before the subreports. Each subreport then gets its
@@ -538,7 +539,7 @@ namespace Account
                 // The result of this call is not used. The label data comes from ds, choosing the
                 // single-sample table when gBarCodeSampleSingle is "YES".
                 LabFunction.tblOpdBillBarcodeSelect sampledt = LabFunction.sp_OpdBillBarcodeSelect(INV_NO, BDATE, INIT);
-                Account.LabReport.LabBarcode_rpt rpt = new LabReport.LabBarcode_rpt();
+                global::Account.LabReport.LabBarcode_rpt rpt = new LabReport.LabBarcode_rpt();
                 if (ConfigValues.gBarCodeSampleSingle == "YES")
                 {
                     rpt.SetDataSource(ds.Tables["sp_OpdBillBarcodeSelectSingle"]);
@@ -588,31 +589,31 @@ namespace Account
                 CrystalDecisions.CrystalReports.Engine.ReportDocument rpt = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
                 if (CAPTION == "0")
                 {
-                    rpt = new Account.EyeReport.EyeFollowupReport();
+                    rpt = new global::Account.EyeReport.EyeFollowupReport();
                     var ds1 = EntityDataProjects.EyeFunction.Eye_followupReport(dt, dt, "", INV_NO);
                     rpt.SetDataSource(ds1.ToList());
                 }
                 if (CAPTION == "1")
                 {
-                    rpt = new Account.EyeReport.EyeIOLSurgeryRecordSlip();
+                    rpt = new global::Account.EyeReport.EyeIOLSurgeryRecordSlip();
                     var ds1 = EntityDataProjects.EyeFunction.EyeIOLSurgeryRecordReport(dt, dt, "", INV_NO);
                     rpt.SetDataSource(ds1.ToList());
                 }
                 if (CAPTION == "2")
                 {
-                    rpt = new Account.EyeReport.EyeMedicalRecordSlip();
+                    rpt = new global::Account.EyeReport.EyeMedicalRecordSlip();
                     var ds1 = EntityDataProjects.EyeFunction.Eye_Medical_RecordReport(dt, dt, "", INV_NO);
                     rpt.SetDataSource(ds1.ToList());
                 }
                 if (CAPTION == "3")
                 {
-                    rpt = new Account.EyeReport.EyePostOperativeRecordSlip();
+                    rpt = new global::Account.EyeReport.EyePostOperativeRecordSlip();
                     var ds1 = EntityDataProjects.EyeFunction.eye_postoperativerecordReport(dt, dt, "", INV_NO);
                     rpt.SetDataSource(ds1.ToList());
                 }
                 if (CAPTION == "4")
                 {
-                    rpt = new Account.EyeReport.PreOperativeRecordSlip();
+                    rpt = new global::Account.EyeReport.PreOperativeRecordSlip();
                     var ds1 = EntityDataProjects.EyeFunction.PreOperativeRecordReport(dt, dt, "", INV_NO);
                     rpt.SetDataSource(ds1.ToList());
                 }
@@ -624,7 +625,7 @@ namespace Account
             if (report == "EYEDISCHARGESUMMARY")
             {
                 CrystalDecisions.CrystalReports.Engine.ReportDocument rpt = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
-                rpt = new Account.EyeReport.EyeDischargeSummary();
+                rpt = new global::Account.EyeReport.EyeDischargeSummary();
                 // INIT and FINAL must be parseable dates here, or Convert throws.
                 var ds1 = EntityDataProjects.EyeFunction.EyeDischargesummarySelect(INV_NO, Convert.ToDateTime(INIT), Convert.ToDateTime(FINAL));
                 rpt.SetDataSource(ds1.ToList());
@@ -641,7 +642,7 @@ namespace Account
             }
             if (report == "TESTREQGRAPH")
             {
-                Account.LabReport.LabGraphReport rpt = new LabReport.LabGraphReport();
+                global::ReportTools.Lab.LabGraphReport rpt = new global::ReportTools.Lab.LabGraphReport();
                 rpt.SetDataSource(ds.Tables["sp_testreqforResult"]);
                 crystalReportViewer1.ReportSource = rpt; ReportObjectLink.CrystalRerportDocument = rpt;
             }
@@ -654,7 +655,7 @@ namespace Account
                     dt1 = DatabaseConnection.gInitDt,
                     dt2 = DatabaseConnection.gFinalDt
                 }).FirstOrDefault().cnt;
-                Account.LabReport.ServicewisePathoCount_rpt rpt = new LabReport.ServicewisePathoCount_rpt();
+                global::Account.LabReport.ServicewisePathoCount_rpt rpt = new LabReport.ServicewisePathoCount_rpt();
                 rpt.SetDataSource(ds.Tables["sp_ServicewisePathoCount"]);
                 CrystalDecisions.CrystalReports.Engine.TextObject textObj = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["company1"];
                 textObj.Text = DatabaseConnection.gFirmName;

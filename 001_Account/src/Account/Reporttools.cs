@@ -233,7 +233,7 @@ namespace Account
                     exportOptions.DestinationOptions = diskFileDestinationOptions;
                     exportOptions.FormatOptions = PDFPageSetup;
                     ReportObjectLink.CrystalRerportDocument.Export();
-                    this.Close();
+                    BeginInvoke((MethodInvoker)Close);
                 }
                 catch (Exception ex)
                 {
@@ -259,7 +259,7 @@ namespace Account
                         // The copies, page range and printer come from the dialog; false sends the
                         // copies uncollated.
                         ReportObjectLink.CrystalRerportDocument.PrintToPrinter(copies, false, fromPage, toPage);
-                        this.Close();
+                        BeginInvoke((MethodInvoker)Close);
                     }
                     catch (Exception ex)
                     {
@@ -273,7 +273,7 @@ namespace Account
                 {
                     // One uncollated copy; a page range of 0 to 0 prints all pages.
                     ReportObjectLink.CrystalRerportDocument.PrintToPrinter(1, false, 0, 0);
-                    this.Close();
+                    BeginInvoke((MethodInvoker)Close);
                 }
                 catch (Exception ex)
                 {
@@ -318,7 +318,7 @@ namespace Account
                     exportOptions.DestinationOptions = diskFileDestinationOptions;
                     exportOptions.FormatOptions = PDFPageSetup;
                     ReportObjectLink.CrystalRerportDocument.Export();
-                    this.Close();
+                    BeginInvoke((MethodInvoker)Close);
                 }
                 catch (Exception ex)
                 {

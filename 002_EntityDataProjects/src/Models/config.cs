@@ -1,6 +1,6 @@
 namespace EntityDataProjects.Models
 {
-    internal partial class config
+    public partial class config
     {
         /// <summary>
         /// Key-value setting row; the value is a string and callers parse it.

@@ -546,7 +546,7 @@ namespace Account.Account
             dt_date.Value = Convert.ToDateTime(data.Rows[0]["ddate"].ToString());
             txtbs_date.Text = data.Rows[0]["bs_date"].ToString();
             cbocurrency.Text = data.Rows[0]["currency"].ToString();
-            cbofy.SelectedItem=data.Rows[0]["fy"].ToString();
+            cbofy.SelectedValue=data.Rows[0]["fy"].ToString();
             cbovr_type.Text=data.Rows[0]["vr_type"].ToString();
         }
         /// <summary>

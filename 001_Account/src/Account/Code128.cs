@@ -1,0 +1,9 @@
+namespace Account
+{
+    /// <summary>
+    /// Code 128 barcode; the label text itself is made by BarCode.BarcodeConverter39.
+    /// </summary>
+    public class Code128
+    {
+    }
+}
