@@ -11,7 +11,7 @@ static class Program
     {
         int port = args.Length > 0 ? int.Parse(args[0]) : 1433;
         PgConn = args.Length > 1 ? args[1] : Environment.GetEnvironmentVariable("PGCONN")
-            ?? "Host=127.0.0.1;Port=5432;Username=account;Password=account;Database=account";
+            ?? "Host=127.0.0.1;Port=5432;Username=account;Password=account;Database=account;Pooling=false";
         var listener = new TcpListener(IPAddress.Loopback, port);
         listener.Start();
         while (true)

@@ -142,6 +142,7 @@ class Session
         {
             pg = new NpgsqlConnection(Program.PgConn);
             pg.Open();
+            pg.ReloadTypes();
             using (var c = new NpgsqlCommand("SET DateStyle = 'ISO, MDY'; SELECT coalesce((SELECT oid FROM pg_type WHERE typname = 'tinyint' AND typtype = 'd' LIMIT 1), 0)", pg))
                 tinyOid = (uint)c.ExecuteScalar();
         }
