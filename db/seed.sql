@@ -53,7 +53,7 @@ INSERT INTO config (item, value, description) VALUES
   ('LAB_TECH_CAPTION1', 'Lab Technician', NULL),
   ('LAB_TECH_CAPTION2', 'Lab Technologist', NULL),
   ('LAB_TECH_CAPTION3', 'Pathologist', NULL),
-  ('LABNO=INVOICE', 'NO', NULL),
+  ('LABNO=INVOICE', 'YES', NULL),
   ('CONSULTANTSHOW', 'NO', NULL),
   ('LABREPORT_COMPILE', 'LABREPORTTEST', NULL),
   ('LABDEPART_USERCONTROL', 'NO', NULL),

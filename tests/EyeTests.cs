@@ -354,6 +354,7 @@ namespace Tests
                 Assert.Equal(new[] { "Moxifloxacin drops", "Prednisolone drops" }, rows.Select(o => o.medication));
                 Assert.All(rows, o => { Assert.Equal(14, o.medication_days); Assert.True(o.medi_4); Assert.False(o.medi_1); });
                 CloseReports();
+                Assert.Equal("", Session.Find<TextBox>(f, "txtreason_for_admission").Text);
 
                 Set(f, "txtinv_no", inv_no);
                 Click(f, "btnopen");
@@ -367,6 +368,23 @@ namespace Tests
             Assert.Equal("Son", saved.attender);
             Assert.Equal(name, saved.reason_for_admission);
             Assert.Equal(2, EyeFunction.EyeDischargeSummaryDetail(inv_no).Count);
+        }
+
+        [Fact]
+        public void DischargeSummaryWithAnEmptyNumberIsNotFound()
+        {
+            int ipdno = Patient(Unique("Empty"));
+            EyeFunction.eyeDischargeSummaryInsert("Save", Guid.NewGuid().ToString("N").Substring(0, 11), "T", 1, ipdno, DateTime.Today, DateTime.Today, DateTime.Today,
+                DateTime.Today, DateTime.Today, 1, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
+            using (var f = new EyeDischargeSummary())
+            {
+                f.Show();
+                Seen.Clear();
+                Answering(() => Click(f, "btnopen"));
+                Assert.Equal(new[] { "Record Not Found" }, Seen);
+                Assert.Equal("", Session.Find<TextBox>(f, "txtipdno").Text);
+                Assert.Equal("Save", EyeDischargeSummary.mode);
+            }
         }
 
         [Fact]

@@ -80,8 +80,6 @@ namespace Tests
                 Choose(f);
                 Assert.Equal(inv_no, LabData.Rows(f, "dgvbill").Single().Cells["inv_no"].Value);
                 Tick(f, haem);
-                ConfigValues.gLabNoAutoGen = "YES";
-                ConfigValues.gLabNoInvoice = "YES";
                 LabData.Reply(DialogResult.Yes);
                 LabData.Click(f, "btnsave");
                 Assert.Equal(new[] { bio.ToString() }, Tests(f));

@@ -44,7 +44,7 @@ namespace Account.Eye
         private void btnopen_Click(object sender, EventArgs e)
         {
             var s = EyeFunction.EyeDischargesummarySelect(txtinv_no.Text, DatabaseConnection.gDate, DatabaseConnection.gDate).FirstOrDefault();
-            if (s == null)
+            if (txtinv_no.Text == "" || s == null)
             {
                 MessageBox.Show("Record Not Found");
                 return;
@@ -134,9 +134,39 @@ namespace Account.Eye
             ReportTools.CrystalReportGenerate(DatabaseConnection.gFirmName, DatabaseConnection.gAddress, "EYEDISCHARGESUMMARY", "", d, d, "", MyFunction.ad2bs(DatabaseConnection.gDate),
                 DatabaseConnection.gfirmCode.ToString(), inv_no, "CRYSTAL", "", "Preview");
             mode = "Save";
+            clearText();
+            refreshqry();
+        }
+
+        private void clearText()
+        {
             txtinv_no.Text = "";
             txtipdno.Text = "";
-            refreshqry();
+            txtpname.Text = "";
+            txtaddress.Text = "";
+            txtsex.Text = "";
+            txtage.Text = "";
+            txtreason_for_admission.Text = "";
+            txtdiagnosis_re.Text = "";
+            txtdiagnosis_le.Text = "";
+            txtclinical_findings.Text = "";
+            txtiop_re.Text = "";
+            txtiop_le.Text = "";
+            txtucva_preop_re.Text = "";
+            txtucva_preop_le.Text = "";
+            txtiol_power_re.Text = "";
+            txtiol_power_le.Text = "";
+            txtbp.Text = "";
+            txtblood_sugar.Text = "";
+            txtsyrining.Text = "";
+            txtserology.Text = "";
+            txtmedication_given.Text = "";
+            txtoperate_eye.Text = "";
+            txttype_of_surgery.Text = "";
+            txtoperation_note.Text = "";
+            txtsurgeon.Text = "";
+            txtother_note.Text = "";
+            txtattender.Text = "";
         }
     }
 }

@@ -85,6 +85,7 @@ namespace Account.Eye
             this.dt_date.Format = DateTimePickerFormat.Short;
             this.dt_date.Location = new Point(125, 10);
             this.dt_date.Name = "dt_date";
+            this.dt_date.Size = new Size(150, 20);
             this.lblipdno.AutoSize = true;
             this.lblipdno.Location = new Point(10, 39);
             this.lblipdno.Text = "IPD No";

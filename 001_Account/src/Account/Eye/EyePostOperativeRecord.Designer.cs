@@ -86,6 +86,7 @@ namespace Account.Eye
             this.dt_date.Format = DateTimePickerFormat.Short;
             this.dt_date.Location = new Point(125, 10);
             this.dt_date.Name = "dt_date";
+            this.dt_date.Size = new Size(150, 20);
             this.lblipdno.AutoSize = true;
             this.lblipdno.Location = new Point(10, 39);
             this.lblipdno.Text = "IPD No";
@@ -178,6 +179,7 @@ namespace Account.Eye
             this.dt_from_day.Format = DateTimePickerFormat.Short;
             this.dt_from_day.Location = new Point(125, 256);
             this.dt_from_day.Name = "dt_from_day";
+            this.dt_from_day.Size = new Size(150, 20);
             this.lbldt_to_day.AutoSize = true;
             this.lbldt_to_day.Location = new Point(310, 233);
             this.lbldt_to_day.Text = "To Day";

@@ -139,8 +139,11 @@ namespace Account.Lab
             {
                 c.Visible = shown.Contains(c.Name);
                 c.ReadOnly = !(entry && (c.Name == "result" || c.Name == "remarks"));
-                c.DisplayIndex = c.Visible ? Array.IndexOf(shown, c.Name) : c.DisplayIndex;
             }
+            // each beside a hidden column of its own, taken in display order, so no two shown columns contend for one place
+            var beside = dgvtest.Columns.Cast<DataGridViewColumn>().Where(c => !c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            for (int i = 0; i < shown.Length; i++)
+                dgvtest.Columns[shown[i]].DisplayIndex = beside[i].DisplayIndex;
             foreach (DataGridViewRow r in dgvtest.Rows)
             {
                 r.Cells["flag"].Value = resultflag(r);
