@@ -223,6 +223,10 @@ namespace Tests
                 Assert.Equal(b.CashName, Text(doc, "particular"));
                 Assert.Equal("Opening: 1050", Session.Find<Label>(f, "lblopening").Text);
                 Assert.Equal("Balance: 1350", Session.Find<Label>(f, "lblbalance").Text);
+                // the books carry no foreign currency
+                var sum = AccountFunction.sp_SubLedgerReportTempSum();
+                Assert.Equal(0m, Convert.ToDecimal(sum.fc_opening));
+                Assert.Equal(0m, Convert.ToDecimal(sum.fc_balance));
 
                 Session.Find<RadioButton>(f, "rbgroup").Checked = true;
                 Session.Find<ComboBox>(f, "cbogr_code").SelectedValue = b.GrIncome;

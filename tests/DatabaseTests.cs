@@ -90,6 +90,47 @@ namespace Tests
         {
             var e = Assert.Throws<SqlException>(() => AccountFunction.MaxNum("no_such_table", "no_such_field", ""));
             Assert.Contains("no_such_table", e.Message);
+            Assert.Throws<SqlException>(() => DatabaseConnection.ExecuteReaderCommand(new SqlCommand("sp_no_such_procedure", DatabaseConnection.DataBase)));
+            var cmd = CommonDataAccess.CreateDBCommand();
+            cmd.CommandText = "sp_no_such_procedure";
+            EyeTests.Seen.Clear();
+            Assert.Throws<SqlException>(() => EyeTests.Answering(() => CommonDataAccess.ExecuteNonQueryCommand(cmd)));
+            Assert.Contains("sp_no_such_procedure", Assert.Single(EyeTests.Seen));
+            Assert.Equal(System.Data.ConnectionState.Closed, DatabaseConnection.DataBase.State);
+        }
+
+        [Fact]
+        public void NoRowsGiveTheFirstNumberNoDateAndNoUser()
+        {
+            Assert.Equal(1, AccountFunction.MaxNum("firms", "firm", "firm < 0"));
+            Assert.Equal(DateTime.MinValue, MyFunction.MaxDate("ddate", "jmaster", "vr_no = 'none'"));
+            Assert.Equal("", AccountFunction.username("no such user"));
+            DatabaseConnection.DataBase.Open();
+            var tr = DatabaseConnection.DataBase.BeginTransaction();
+            try { Assert.Equal(1, MyFunction.MaxNum("firms", "firm", "firm < 0", tr)); }
+            finally { tr.Rollback(); DatabaseConnection.DataBase.Close(); }
+        }
+
+        [Fact]
+        public void AmountsInWordsReadPaisaAsHundredths()
+        {
+            Assert.Equal(AccountFunction.changeCurrencyToWords("12.50"), AccountFunction.Inwords(12.5));
+            Assert.Contains("Fifty paisa", AccountFunction.Inwords(12.5));
+            Assert.Equal(AccountFunction.changeCurrencyToWordsNep("12.50"), AccountFunction.InwordsNep(12.5));
+            Assert.Equal(AccountFunction.Inwords(25.0), AccountFunction.Inwords(25));
+            Assert.Contains("Twelve point Five", AccountFunction.changeNumericToWords(12.5));
+        }
+
+        [Fact]
+        public void Ean13TextCarriesTheAddOnsChecksumParity()
+        {
+            var ean = new Account.Function.BarcodeEAN13();
+            Assert.Equal("[B\\C", ean.AddOn("12"));
+            Assert.Equal("[L\\C\\N\\E\\F", ean.AddOn("12345"));
+            Assert.Equal("[K\\K\\A\\A\\A", ean.AddOn("00000"));
+            Assert.Equal("", ean.AddOn("1a"));
+            Assert.NotEqual("", ean.ConvertEAN8("123"));
+            Assert.Equal(ean.EAN13("123000000000"), ean.ConvertEAN8("123"));
         }
 
         static string GroupName(int code)

@@ -15,7 +15,7 @@ namespace Tests
 {
     public class EyeTests
     {
-        static readonly List<string> Seen = new List<string>();
+        internal static readonly List<string> Seen = new List<string>();
 
         /// <summary>An admitted patient (HospitalTests.Admit), with the session's fiscal-year prefix as Loginfrm sets it.</summary>
         static int Patient(string name)
@@ -30,7 +30,7 @@ namespace Tests
         static string Unique(string name) => name + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         /// <summary>Runs act answering its message boxes (MessageBoxForm under Mono) in turn, then OK, noting their texts.</summary>
-        static void Answering(Action act, params DialogResult[] results)
+        internal static void Answering(Action act, params DialogResult[] results)
         {
             var queue = new Queue<DialogResult>(results);
             var done = new HashSet<Form>();
@@ -110,7 +110,11 @@ namespace Tests
             Assert.Equal("SICS", r.surgery);
             Assert.Equal("6/6", r.presenting_vision_r);
             Assert.Equal(2, Count("select count(*) from eye_followup_detail where sn = @sn", new { r.sn }));
+            // the surgery rows carry codes of the ICD list
+            Assert.Equal(2, Count("select count(*) from eye_followup_detail d join icdcode i on i.icdcode = d.icd_code where d.sn = @sn", new { r.sn }));
             Assert.Empty(EyeFunction.temp_eye_followup_detailSelect(DatabaseConnection.gUserid));
+            // the number was drawn on the shared connection, which is left closed for the next helper
+            Assert.Equal(System.Data.ConnectionState.Closed, DatabaseConnection.DataBase.State);
         }
 
         [Fact]
@@ -123,6 +127,13 @@ namespace Tests
             {
                 f.Show();
                 PickPatient(f, ipdno);
+                var date = Session.Find<DateTimePicker>(f, "ddate").Value;
+                Set(f, "txtdate", "2083/13/45");
+                Seen.Clear();
+                Answering(() => f.GetType().GetMethod("txtdate_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty }));
+                Assert.Equal(new[] { "Invalid Date" }, Seen);
+                Assert.Equal(date, Session.Find<DateTimePicker>(f, "ddate").Value);
+                Assert.Equal(EyeFunction.ad2bs(date.Date), Session.Find<Control>(f, "txtdate").Text);
                 Set(f, "txtcaseno", name);
                 Session.Find<RadioButton>(f, "chkiol").Checked = true;
                 slip = Save<sp_EyeIOLSurgeryRecordReport_Result>(f);
@@ -150,7 +161,14 @@ namespace Tests
                 PickPatient(f, ipdno);
                 Set(f, "txtadmit_for", name);
                 Set(f, "txtbp", "120/80");
+                Set(f, "txtk2", "44.5");
+                Set(f, "txtaxis", "90");
+                Session.Find<CheckBox>(f, "chkabnormal").Checked = true;
                 slip = Save<sp_PreOperativeRecordReport_Result>(f);
+                // the next patient starts without this one's K2, axis and scan result
+                Assert.Equal("", Session.Find<TextBox>(f, "txtk2").Text);
+                Assert.Equal("", Session.Find<TextBox>(f, "txtaxis").Text);
+                Assert.False(Session.Find<CheckBox>(f, "chkabnormal").Checked);
             }
             CloseReports();
             var r = Assert.Single(slip);
@@ -159,6 +177,49 @@ namespace Tests
             Assert.Equal("Paying", r.pf);
             Assert.Equal("Clear", r.lens_status_R);
             Assert.Equal(name, r.pname);
+            Assert.Equal("44.5", r.k2);
+        }
+
+        [Fact]
+        public void SavingWithoutAPatientIsRefused()
+        {
+            Patient(Unique("Nobody"));
+            foreach (var f in new Form[] { new PreOperativeRecord(), new EyeIOLSurgeryRecord(), new EyeFollowUp(), new EyeMedicalRecord(), new EyePostOperativeRecord(), new EyeDischargeSummary() })
+                using (f)
+                {
+                    f.Show();
+                    Seen.Clear();
+                    Answering(() => Click(f, "button1"));
+                    Assert.Equal(new[] { "Select Patient" }, Seen);
+                }
+        }
+
+        [Fact]
+        public void ARecordThatFailsToStoreIsNotReportedSavedAndKeepsItsEntries()
+        {
+            string name = Unique("Clash");
+            int ipdno = Patient(name);
+            foreach (var t in new[] { Tuple.Create<Form, string, string>(new EyeMedicalRecord(), "MR", "eye_medical_record"),
+                Tuple.Create<Form, string, string>(new PreOperativeRecord(), "PO", "preOperativeRecord"),
+                Tuple.Create<Form, string, string>(new EyePostOperativeRecord(), "PS", "eye_postoperativerecord") })
+                using (var f = t.Item1)
+                {
+                    f.Show();
+                    PickPatient(f, ipdno);
+                    // another firm's record already holds the number this screen draws
+                    string where = "firm=" + MyFunction.FillQuoted(DatabaseConnection.gfirmCode.ToString()) + " and fy=" + MyFunction.FillQuoted(DatabaseConnection.gFyPref);
+                    string sn = MyFunction.NewInvoice(DatabaseConnection.gFyPref, DatabaseConnection.gfirmType, t.Item2, t.Item3, "sn", where);
+                    LabReportData.Sql("insert into " + t.Item3 + " (sn, firm, fy) values (@sn, -1, @fy)", new { sn, fy = DatabaseConnection.gFyPref });
+                    Seen.Clear();
+                    try
+                    {
+                        Assert.ThrowsAny<Exception>(() => Answering(() => Click(f, "button1"), DialogResult.Yes));
+                        Assert.DoesNotContain("Save Sucessfully", Seen);
+                        Assert.Equal(name, Session.Find<TextBox>(f, "txtpname").Text);
+                        Assert.Equal(1, Count("select count(*) from " + t.Item3 + " where sn = @sn", new { sn }));
+                    }
+                    finally { LabReportData.Sql("delete from " + t.Item3 + " where sn = @sn and firm = -1", new { sn }); }
+                }
         }
 
         [Fact]

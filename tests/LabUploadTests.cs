@@ -26,6 +26,7 @@ namespace Tests
             int hb = LabReportData.Service(grpid, "Haemoglobin", "12", "16");
             int hospid = LabReportData.Next();
             string inv_no = LabReportData.Bill(hospid, hb);
+            LabReportData.Sql("update member set address = 'Ward 3 & 4 #2' where hospid = @hospid", new { hospid });
             LabFunction.sp_opdrecDoneAllUpdateById(inv_no, "1");
             LabFunction.sp_opdrecVerfiedUpdateById(inv_no, hb.ToString(), "1");
             string name = inv_no + "_98" + hospid + ".pdf";
@@ -34,6 +35,8 @@ namespace Tests
                 Session.Find<Button>(f, "btnupload").PerformClick();
                 LabReportData.Report();
             }
+            // the upload leaves the exported file free for the next export
+            using (File.Open(Path.Combine(ConfigValues.gImagePath, "labreport", name), FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
             string exported = File.ReadAllText(Path.Combine(ConfigValues.gImagePath, "labreport", name));
             Assert.Contains("Patient " + hospid, exported);
             Assert.Equal(exported, File.ReadAllText(Path.Combine(HostFolder, name)));
@@ -42,6 +45,7 @@ namespace Tests
             Assert.Contains("hospid=" + hospid, fields);
             Assert.Contains("pname=Patient " + hospid, fields);
             Assert.Contains("TELEPHONE=98" + hospid, fields);
+            Assert.Contains("ADDRESS=Ward 3 & 4 #2", fields);
             Assert.Equal(1, LabReportData.Value<int>("select count(*) from labwebreportupload where inv_no = @inv_no and hospid = @hospid and pname = @pname and filenames = @name",
                 new { inv_no, hospid, pname = "Patient " + hospid, name }));
         }

@@ -65,10 +65,15 @@ namespace Tests
             using (var f = new SampleCollectionEntryfrm())
             {
                 f.Show();
+                // closing the search without a choice lists nothing
+                Session.Answer<PatientSearch>(p => p.Close());
+                LabData.Click(f, "btnpatient");
+                Assert.Equal(0, PatientSearch.hospid1);
+                Assert.Empty(LabData.Rows(f, "dgvbill"));
                 Session.Answer<PatientSearch>(p =>
                 {
                     LabData.Pick(p, "dataGridView1", "hospid", hospid);
-                    p.Close();
+                    AccountUi.Raise(Session.Find<DataGridView>(p, "dataGridView1"), "OnDoubleClick", EventArgs.Empty);
                 });
                 LabData.Click(f, "btnpatient");
                 Assert.Equal(inv_no, LabData.Rows(f, "dgvbill").Single().Cells["inv_no"].Value);
@@ -165,7 +170,7 @@ namespace Tests
             EntityDataProjects.HospitalFunctions.sp_OpdbillSampleCollectedByDate(0, past, past, DatabaseConnection.gUserid);
             Assert.False(listed());
 
-            Account.Function.HospitalFunction.sp_OpdbillSampleCollectedByDate(0, today, today, DatabaseConnection.gUserid);
+            Account.Function.HospitalFunction.sp_OpdbillSampleCollectedByDate(0, past, today, DatabaseConnection.gUserid);
             Assert.True(listed());
         }
 

@@ -206,6 +206,7 @@ namespace Tests
             foreach (var l in new[] { new[] { debitAc.ToString(), "70", "0" }, new[] { creditAc.ToString(), "0", "70" } })
                 AccountFunction.tempVoucherSetup("Insert", "0", l[0], "old year", "1", l[1], l[2], "0", "0", "1", "0");
             var number = MyFunction.NewInvoice("82", DatabaseConnection.gfirmType, "JV", "jmaster", "vr_no", "fy='82' and vr_type='JV'");
+            DatabaseConnection.DataBase.Open();
             var trans = DatabaseConnection.DataBase.BeginTransaction();
             AccountFunction.sp_JbookJmasterLedgerPosting("JV", "1", date.ToShortDateString(), "", "", "1", "1", number, "", "82", "10:00", "NPR", trans);
             trans.Commit();

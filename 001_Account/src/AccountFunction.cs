@@ -13,7 +13,7 @@ static class AccountFunction
     public static String[] firmname = { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
     public static String[] firmregno = { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
     public static String[] firmtype = { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
-    public static String[] firmactive = { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
+    public static String[] firmactive = { "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False", "False" };
 
     public static string displayname;
     public static string DisplayMonth;
@@ -197,7 +197,8 @@ static class AccountFunction
         SqlDataAdapter da = new SqlDataAdapter(sqlCmd, DatabaseConnection.DataBase);
         DataSet ds = new DataSet();
         da.Fill(ds, "NewTable");
-        Intnum = Convert.ToInt32(ds.Tables[0].Rows[0]["NewCode"].ToString());
+        // MAX of no rows is NULL: the first code is 1.
+        Intnum = ds.Tables[0].Rows[0]["NewCode"] == DBNull.Value ? 1 : Convert.ToInt32(ds.Tables[0].Rows[0]["NewCode"].ToString());
         return Intnum;
     }
     public static string manufacturevalue(Int32 manuid)
@@ -250,6 +251,8 @@ static class AccountFunction
         da.SelectCommand.Parameters.AddWithValue("@where", where ?? "");
         DataSet ds = new DataSet();
         da.Fill(ds, "NewTable");
+        if (ds.Tables[0].Rows.Count == 0)
+            return "";
         stringnum = ds.Tables[0].Rows[0]["username"].ToString();
         return stringnum;
     }
@@ -262,9 +265,13 @@ static class AccountFunction
     public static string Inwords(Int32 nNumber)
     {
         string Word = "";
-        if (nNumber < 10)
+        if (nNumber >= 0 && nNumber < 10)
         {
             Word = One2Nine(nNumber);
+        }
+        else
+        {
+            Word = Inwords((double)nNumber);
         }
 
         return Word;
@@ -311,9 +318,11 @@ static class AccountFunction
             {
                 wholeNo = numb.Substring(0, decimalPlace);
                 paisa = numb.Substring(decimalPlace + 1);
+                // paisa are hundredths: one digit ".5" is fifty
+                if (isCurrency) paisa = (paisa + "0").Substring(0, 2);
                 if (Convert.ToInt32(paisa) > 0)
                 {
-                    and = isCurrency ? "and " : "point";//just to separate whole numbers from points/paisa
+                    and = isCurrency ? "and " : "point ";//just to separate whole numbers from points/paisa
 
                     Rupees = isCurrency ? "paisa " + Rupees : "";
                     point = translateWholeNumber((paisa));
@@ -565,9 +574,11 @@ static class AccountFunction
             {
                 wholeNo = numb.Substring(0, decimalPlace);
                 paisa = numb.Substring(decimalPlace + 1);
+                // paisa are hundredths: one digit ".5" is fifty
+                if (isCurrency) paisa = (paisa + "0").Substring(0, 2);
                 if (Convert.ToInt32(paisa) > 0)
                 {
-                    and = isCurrency ? "and " : "point";//just to separate whole numbers from points/paisa
+                    and = isCurrency ? "and " : "point ";//just to separate whole numbers from points/paisa
 
                     Rupees = isCurrency ? "paisa " + Rupees : "";
                     point = translateWholeNumberNep((paisa));
@@ -1129,8 +1140,14 @@ static class AccountFunction
         cmd.Parameters.AddWithValue("@userid", userid);
         cmd.Parameters.AddWithValue("@sbled_code", sbled_code);
 
-        cmd.ExecuteNonQuery();
-        cmd.Connection.Close();
+        try
+        {
+            cmd.ExecuteNonQuery();
+        }
+        finally
+        {
+            cmd.Connection.Close();
+        }
     }
     public static void sp_JbookJmasterLedgerPosting(String vr_type,
     String firm,
@@ -1368,10 +1385,10 @@ static class AccountFunction
             row1.debit = dt.Rows[0]["debit"].ToString();
             row1.credit = dt.Rows[0]["credit"].ToString();
             row1.balance = dt.Rows[0]["balance"].ToString();
-            row1.fc_opening = dt.Rows[0]["opening"].ToString();
-            row1.fc_debit = dt.Rows[0]["debit"].ToString();
-            row1.fc_credit = dt.Rows[0]["credit"].ToString();
-            row1.fc_balance = dt.Rows[0]["balance"].ToString();
+            row1.fc_opening = dt.Rows[0]["fc_opening"].ToString();
+            row1.fc_debit = dt.Rows[0]["fc_debit"].ToString();
+            row1.fc_credit = dt.Rows[0]["fc_credit"].ToString();
+            row1.fc_balance = dt.Rows[0]["fc_balance"].ToString();
         }
 
         return row1;
@@ -1774,7 +1791,7 @@ static class AccountFunction
 
         if (dt.Rows.Count > 0)
         {
-            for (int i = 0; i < 26; i++)
+            for (int i = 0; i < 26 && i < dt.Rows.Count; i++)
             {
                 firmname[i] = dt.Rows[i]["firmname"].ToString();
                 firmactive[i] = dt.Rows[i]["active"].ToString();

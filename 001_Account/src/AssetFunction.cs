@@ -1,4 +1,5 @@
 using Account.Helpers;
+using Dapper;
 using static DatabaseConnection;
 using System.Data;
 using System.Data.SqlClient;
@@ -74,13 +75,13 @@ internal static class AssetFunction
 
     public static void sp_AssestInsert(string mode, string it_code, string particular, string ac_code, SqlTransaction objTrans)
     {
-        DapperHelper.ExecuteStoredProcedure("sp_AssestInsert", new
+        DataBase.Execute("sp_AssestInsert", new
         {
             mode = mode,
             it_code = it_code,
             particular = particular,
             ac_code = ac_code
-        });
+        }, objTrans, commandType: CommandType.StoredProcedure);
     }
 
     /// <summary>

@@ -31,6 +31,7 @@ public static class CommonDataAccess
 		catch (Exception ex)
 		{
 			MessageBox.Show(ex.ToString());
+			throw;
 		}
 		finally
 		{
@@ -91,6 +92,7 @@ public static class CommonDataAccess
         catch (Exception ex)
         {
             MessageBox.Show(ex.ToString());
+            throw;
         }
         finally
         {
@@ -118,6 +120,7 @@ public static class CommonDataAccess
         catch (Exception ex)
         {
             MessageBox.Show(ex.ToString());
+            throw;
         }
         finally
         {

@@ -218,7 +218,7 @@ using Dapper;
                 dt.Load(dr);
             }
             catch
-            { }
+            { throw; }
             finally
             {
                 // Close the connection

@@ -1359,10 +1359,16 @@ internal static class LabFunction
         // Open throws if this connection is already open, for example while another caller holds
         // it. Unlike sp_OpdRecTestNote, this method does not check the state first.
         sqlCommand.Connection.Open();
-        var reader = sqlCommand.ExecuteReader();
         DataTable dt = new DataTable();
-        dt.Load(reader);
-        sqlCommand.Connection.Close();
+        try
+        {
+            var reader = sqlCommand.ExecuteReader();
+            dt.Load(reader);
+        }
+        finally
+        {
+            sqlCommand.Connection.Close();
+        }
         tblOpdbillById tblOpdbillById;
         tblOpdbillById = new tblOpdbillById();
         if (dt.Rows.Count > 0)
@@ -1398,10 +1404,16 @@ internal static class LabFunction
         sqlCommand.CommandText = "sp_MemberByHospId";
         sqlCommand.Parameters.AddWithValue("@hospid", hospid);
         sqlCommand.Connection.Open();
-        var reader = sqlCommand.ExecuteReader();
         DataTable dt = new DataTable();
-        dt.Load(reader);
-        sqlCommand.Connection.Close();
+        try
+        {
+            var reader = sqlCommand.ExecuteReader();
+            dt.Load(reader);
+        }
+        finally
+        {
+            sqlCommand.Connection.Close();
+        }
         tblOpdbillById tblOpdbillById;
         tblOpdbillById = new tblOpdbillById();
         if (dt.Rows.Count > 0)
@@ -1446,10 +1458,16 @@ internal static class LabFunction
         sqlCommand.Parameters.AddWithValue("@grpid", grpid);
         sqlCommand.Parameters.AddWithValue("@sample_no", sample_no);
         sqlCommand.Connection.Open();
-        var reader = sqlCommand.ExecuteReader();
         DataTable dt = new DataTable();
-        dt.Load(reader);
-        sqlCommand.Connection.Close();
+        try
+        {
+            var reader = sqlCommand.ExecuteReader();
+            dt.Load(reader);
+        }
+        finally
+        {
+            sqlCommand.Connection.Close();
+        }
         tblOpdBillBarcodeSelect tblOpdBillBarcodeSelect;
         tblOpdBillBarcodeSelect = new tblOpdBillBarcodeSelect();
         if (dt.Rows.Count > 0)
@@ -1484,14 +1502,20 @@ internal static class LabFunction
         {
             sqlCommand.Connection.Open();
         }
-        var reader = sqlCommand.ExecuteReader();
         DataTable dt = new DataTable();
-        dt.Load(reader);
-        // Closes whenever the connection is open, including when it was already open before this
-        // method ran. A caller that relied on it staying open finds it closed afterwards.
-        if (sqlCommand.Connection.State == ConnectionState.Open)
+        try
         {
-            sqlCommand.Connection.Close();
+            var reader = sqlCommand.ExecuteReader();
+            dt.Load(reader);
+        }
+        finally
+        {
+            // Closes whenever the connection is open, including when it was already open before this
+            // method ran. A caller that relied on it staying open finds it closed afterwards.
+            if (sqlCommand.Connection.State == ConnectionState.Open)
+            {
+                sqlCommand.Connection.Close();
+            }
         }
         tblOpdrec tblOpdrec;
         tblOpdrec = new tblOpdrec();
@@ -1512,10 +1536,16 @@ internal static class LabFunction
         sqlCommand.Parameters.AddWithValue("@inv_no", inv_no);
         sqlCommand.Parameters.AddWithValue("@servid", servid);
         sqlCommand.Connection.Open();
-        var reader = sqlCommand.ExecuteReader();
         DataTable dt = new DataTable();
-        dt.Load(reader);
-        sqlCommand.Connection.Close();
+        try
+        {
+            var reader = sqlCommand.ExecuteReader();
+            dt.Load(reader);
+        }
+        finally
+        {
+            sqlCommand.Connection.Close();
+        }
         tbltemp_TestReqReportEntryResultSumCheck tbltemp_TestReqReportEntryResultSumCheck;
         tbltemp_TestReqReportEntryResultSumCheck = new tbltemp_TestReqReportEntryResultSumCheck();
         if (dt.Rows.Count > 0)
@@ -1536,10 +1566,16 @@ internal static class LabFunction
         sqlCommand.CommandText = "sp_countercontrolSelectById";
         sqlCommand.Parameters.AddWithValue("@computername", computername);
         sqlCommand.Connection.Open();
-        var reader = sqlCommand.ExecuteReader();
         DataTable dt = new DataTable();
-        dt.Load(reader);
-        sqlCommand.Connection.Close();
+        try
+        {
+            var reader = sqlCommand.ExecuteReader();
+            dt.Load(reader);
+        }
+        finally
+        {
+            sqlCommand.Connection.Close();
+        }
         tblCounterControl tblCounterControl;
         tblCounterControl = new tblCounterControl();
         if (dt.Rows.Count > 0)

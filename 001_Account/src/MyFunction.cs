@@ -98,6 +98,9 @@ Many function are used for various purporse
             SqlDataAdapter da = new SqlDataAdapter(sqls, DatabaseConnection.DataBase);
             DataSet ds = new DataSet();
             da.Fill(ds, "NewTable");
+            // MAX of no rows is NULL: no date yet.
+            if (ds.Tables[0].Rows[0]["maxdate"] == DBNull.Value)
+                return DateTime.MinValue;
             return Convert.ToDateTime(ds.Tables[0].Rows[0]["maxdate"].ToString());
         }
         //This message return the value of the configration table.
@@ -131,7 +134,8 @@ Many function are used for various purporse
             
             SqlCommand cmd = DatabaseConnection.DataBase.CreateCommand();//Memory alocation for command
             cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Connection.Open();
+            if (cmd.Connection.State == ConnectionState.Closed)
+                cmd.Connection.Open();
             cmd.CommandText = "sp_ConfigUpdate";//Function name
             cmd.Parameters.AddWithValue("@item", item);//Perform Query
             cmd.Parameters.AddWithValue("@value", value);
@@ -211,6 +215,7 @@ Many function are used for various purporse
             SqlDataReader dr = Dcmd.ExecuteReader();
             DataTable dt = new DataTable();
             dt.Load(dr);
+            Dcmd.Connection.Close();
             autonum = dt.Rows[0]["newcode"].ToString();
             if (autonum.Trim().Length == 0)
             {
@@ -291,7 +296,8 @@ Many function are used for various purporse
             SqlDataReader Dr = null; 
             Dr = Dcmd.ExecuteReader();
             Dr.Read();
-            newnum = (int)Dr["newcode"];
+            // MAX of no rows is NULL: the first number is 1, as in the overload above.
+            newnum = Dr["newcode"] == DBNull.Value ? 1 : (int)Dr["newcode"];
             Dr.Close();
             return newnum;//
         }
@@ -613,8 +619,8 @@ Many function are used for various purporse
             if (attachmentfile.Length > 0)
             {
                 oMsg.Attachments.Add(attachmentfile, Microsoft.Office.Interop.Outlook.OlAttachmentType.olByValue, 1, attachmentfile);
-                oMsg.Display();
             }
+            oMsg.Display();
         }
 
         public static string SendSMS(string client_id, string username, string password, string phone, string message)//: function sends text message to the recipent
@@ -641,6 +647,7 @@ Many function are used for various purporse
                 }
             }
             while (count > 0);
+            response.Close();
 
            
 
@@ -683,7 +690,7 @@ Many function are used for various purporse
                 quary += "&destination=" + destination;
                 quary += "&dlr=1";
                 quary += "&type=1";
-                quary += "&message=" + message;
+                quary += "&message=" + Uri.EscapeDataString(message);
 
                 System.Text.StringBuilder responseString = new System.Text.StringBuilder();
                 byte[] buf = new byte[1024];
@@ -704,6 +711,7 @@ Many function are used for various purporse
                         responseString.Append(tempString);
                     }
                 } while (count > 0);
+                response.Close();
                 return responseString.ToString();
 
             }
@@ -742,7 +750,8 @@ Many function are used for various purporse
 
             memoryStream.Position = 0;
             
-            bmpReturn = (Bitmap)Bitmap.FromStream(memoryStream);
+            // A copy, as the image read from the stream needs the stream for as long as it lives.
+            using (Image image = Bitmap.FromStream(memoryStream)) bmpReturn = new Bitmap(image);
 
             memoryStream.Close();
             memoryStream = null;

@@ -106,8 +106,7 @@ namespace EntityDataProjects
 
         public static void sp_temp_voucherEntryInsertUpdate(string mode, int sn, int ac_code, string naration, decimal rate, decimal debit, decimal credit, decimal fc_debit, decimal fc_credit, int userid, int sbled_code)
         {
-            // Errors from the procedure or SaveChanges are rolled back and swallowed, so the
-            // caller gets no signal that the temporary voucher row was not written.
+            // Errors from the procedure or SaveChanges are rolled back and rethrown to the caller.
             using (var db1 = db.Database.BeginTransaction())
             {
 
@@ -122,6 +121,7 @@ namespace EntityDataProjects
                 catch (Exception)
                 {
                     db1.Rollback();
+                    throw;
                 }
             }
         }

@@ -42,9 +42,9 @@ namespace EntityDataProjects
                 }
                 catch (Exception ex)
                 {
-                    // The exception stops here and is not rethrown, so the caller returns normally
-                    // whether or not the row was committed.
+                    // Rolled back, then rethrown, so the caller does not go on as if it were saved.
                     ctxTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -111,6 +111,7 @@ namespace EntityDataProjects
                 catch (Exception ex)
                 {
                     ctxTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -135,10 +136,11 @@ namespace EntityDataProjects
                 }
                 catch (Exception ex)
                 {
-                    // The message is shown to the user before rollback. The exception is not
-                    // rethrown, so the caller continues as if the call had returned.
+                    // The message is shown to the user before rollback, and the exception is
+                    // rethrown, so the caller does not go on as if it were saved.
                     MessageBox.Show(ex.Message);
                     ctxTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -168,9 +170,10 @@ namespace EntityDataProjects
                 catch (Exception ex)
                 {
                     // The message is shown before the rollback, which undoes both the header and
-                    // detail inserts.
+                    // detail inserts; the exception then goes on to the caller.
                     MessageBox.Show(ex.Message);
                     ctxTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -249,8 +252,9 @@ namespace EntityDataProjects
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.InnerException.ToString());
+                    MessageBox.Show((ex.InnerException ?? ex).ToString());
                     ctxTransaction.Rollback();
+                    throw;
                 }
             }
         }
@@ -361,6 +365,7 @@ namespace EntityDataProjects
                 {
                     MessageBox.Show(ex.Message);
                     ctxTransaction.Rollback();
+                    throw;
                 }
             }
         }

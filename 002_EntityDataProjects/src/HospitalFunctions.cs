@@ -249,9 +249,9 @@ namespace EntityDataProjects
                 }
                 catch (Exception ex)
                 {
-                    // Failures are rolled back and swallowed, so the caller cannot tell whether
-                    // any rows changed.
+                    // Failures are rolled back and rethrown to the caller.
                     transaction.Rollback();
+                    throw;
                 }
             }
         }

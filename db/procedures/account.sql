@@ -225,9 +225,7 @@ BEGIN
       rate = coalesce(sp_temp_voucherentryinsertupdate.rate, 1), debit = coalesce(sp_temp_voucherentryinsertupdate.debit, 0),
       credit = coalesce(sp_temp_voucherentryinsertupdate.credit, 0), fc_debit = coalesce(sp_temp_voucherentryinsertupdate.fc_debit, 0),
       fc_credit = coalesce(sp_temp_voucherentryinsertupdate.fc_credit, 0),
-      -- F2 brings a line back without its sub-ledger: the same account re-posted with none keeps the line's own
-      sbled_code = CASE WHEN coalesce(sp_temp_voucherentryinsertupdate.sbled_code, 0) = 0 AND t.ac_code = sp_temp_voucherentryinsertupdate.ac_code
-        THEN t.sbled_code ELSE coalesce(sp_temp_voucherentryinsertupdate.sbled_code, 0) END
+      sbled_code = coalesce(sp_temp_voucherentryinsertupdate.sbled_code, 0)
     WHERE t.sn = sp_temp_voucherentryinsertupdate.sn AND t.userid = sp_temp_voucherentryinsertupdate.userid;
   ELSE
     INSERT INTO temp_voucherentry (ac_code, naration, rate, debit, credit, fc_debit, fc_credit, userid, sbled_code)

@@ -4,7 +4,8 @@
 
 CREATE TABLE IF NOT EXISTS temp_SubLedgerReport (
   sn int, userid int, ac_code int, particular text, ddate timestamp, bs_date text, vr_no text, vr_type text,
-  naration text, debit numeric, credit numeric, balance numeric, opening boolean);
+  naration text, debit numeric, credit numeric, balance numeric, opening boolean, fc_debit numeric, fc_credit numeric,
+  fc_balance numeric);
 CREATE TABLE IF NOT EXISTS temp_GeneralLedgerReport (
   sn int, ac_code int, ddate timestamp, bs_date text, vr_no text, inv_no text, naration text, debit numeric,
   credit numeric, mark boolean, balance numeric, fc_debit numeric, fc_credit numeric, fc_balance numeric,
@@ -140,30 +141,34 @@ BEGIN
   bal AS (SELECT b.* FROM account_report_balance(v_init, v_final, v_firm, true) b),
   rws AS (
     SELECT acc.ac, acc.name, acc.ser, 0 AS k, 0 AS lsn, v_init AS dd, NULL::text AS vr, NULL::text AS vt,
-      'Opening Balance' AS nar, 0::numeric AS dr, 0::numeric AS cr, coalesce(bal.opening, 0) AS amt, true AS op
+      'Opening Balance' AS nar, 0::numeric AS dr, 0::numeric AS cr, coalesce(bal.opening, 0) AS amt, true AS op,
+      0::numeric AS fdr, 0::numeric AS fcr, coalesce(bal.fc_opening, 0) AS famt
     FROM acc LEFT JOIN bal ON bal.ac_code = acc.ac
     UNION ALL
     SELECT acc.ac, acc.name, acc.ser, 1, l.sn, l.ddate, l.vr_no, l.vr_type, l.naration, l.debit, l.credit,
-      l.debit - l.credit, false
+      l.debit - l.credit, false, l.fc_debit, l.fc_credit, l.fc_debit - l.fc_credit
     FROM acc JOIN account_report_lines(v_init, v_final, v_firm) l ON l.ac_code = acc.ac),
   used AS (SELECT r.ac FROM rws r GROUP BY r.ac HAVING count(*) > 1 OR sum(abs(r.amt)) <> 0)
   SELECT (row_number() OVER (ORDER BY r.ser, r.ac, r.k, r.dd, r.vr, r.lsn))::int, v_user, r.ac, r.name, r.dd,
     c.bs_date, r.vr, r.vt, r.nar, r.dr, r.cr,
-    sum(r.amt) OVER (PARTITION BY r.ac ORDER BY r.k, r.dd, r.vr, r.lsn ROWS UNBOUNDED PRECEDING), r.op
+    sum(r.amt) OVER (PARTITION BY r.ac ORDER BY r.k, r.dd, r.vr, r.lsn ROWS UNBOUNDED PRECEDING), r.op, r.fdr, r.fcr,
+    sum(r.famt) OVER (PARTITION BY r.ac ORDER BY r.k, r.dd, r.vr, r.lsn ROWS UNBOUNDED PRECEDING)
   FROM rws r JOIN used u ON u.ac = r.ac
   LEFT JOIN calendar c ON c.ad_date = date_trunc('day', r.dd);
   RETURN QUERY SELECT * FROM sp_SubLedgerReportTemp(v_user);
 END $$;
 
 CREATE FUNCTION sp_SubLedgerReportTempSum(userid int DEFAULT NULL)
-RETURNS TABLE(opening numeric, debit numeric, credit numeric, balance numeric)
+RETURNS TABLE(opening numeric, debit numeric, credit numeric, balance numeric, fc_opening numeric, fc_debit numeric,
+  fc_credit numeric, fc_balance numeric)
 LANGUAGE plpgsql AS $$
 DECLARE v_user int := userid;
 BEGIN
   RETURN QUERY
-  SELECT x.o, x.d, x.c, x.o + x.d - x.c FROM (
+  SELECT x.o, x.d, x.c, x.o + x.d - x.c, x.fo, x.fd, x.fc, x.fo + x.fd - x.fc FROM (
     SELECT coalesce(sum(CASE WHEN t.opening THEN t.balance END), 0) AS o, coalesce(sum(t.debit), 0) AS d,
-      coalesce(sum(t.credit), 0) AS c
+      coalesce(sum(t.credit), 0) AS c, coalesce(sum(CASE WHEN t.opening THEN t.fc_balance END), 0) AS fo,
+      coalesce(sum(t.fc_debit), 0) AS fd, coalesce(sum(t.fc_credit), 0) AS fc
     FROM temp_SubLedgerReport t WHERE t.userid = v_user) x;
 END $$;
 

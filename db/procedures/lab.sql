@@ -377,7 +377,7 @@ RETURNS TABLE(inv_no text, ddate timestamp, bs_date text, hospid int, pname text
     AND CASE WHEN coalesce(lab_bool(sample_collect), false) THEN v.collected ELSE v.pending END $$;
 
 -- the user's list of such bills over a period. LabFunction sends sample_collect/init/final/userid as strings,
--- HospitalEntities typed, Account.Function.HospitalFunction p_sample_collect/p_edate (= init)/p_sdate (= final)/p_userid.
+-- HospitalEntities typed, Account.Function.HospitalFunction p_sample_collect/p_sdate (= init)/p_edate (= final)/p_userid.
 DROP FUNCTION IF EXISTS sp_opdbillsamplecollectedbydate;
 CREATE FUNCTION sp_opdbillsamplecollectedbydate(sample_collect text DEFAULT NULL, init timestamp DEFAULT NULL,
   final timestamp DEFAULT NULL, userid text DEFAULT NULL, p_sample_collect text DEFAULT NULL,
@@ -385,7 +385,7 @@ CREATE FUNCTION sp_opdbillsamplecollectedbydate(sample_collect text DEFAULT NULL
 RETURNS void LANGUAGE plpgsql AS $$
 DECLARE u int := lab_int(coalesce(userid, p_userid));
   c boolean := coalesce(lab_bool(coalesce(sample_collect, p_sample_collect)), false);
-  d1 timestamp := date_trunc('day', coalesce(init, p_edate)); d2 timestamp := date_trunc('day', coalesce(final, p_sdate));
+  d1 timestamp := date_trunc('day', coalesce(init, p_sdate)); d2 timestamp := date_trunc('day', coalesce(final, p_edate));
 BEGIN
   DELETE FROM temp_opdbillsamplecollectedbydate t WHERE t.userid = u;
   INSERT INTO temp_opdbillsamplecollectedbydate (userid, inv_no, ddate, hospid, pname, er)

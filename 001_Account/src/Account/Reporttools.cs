@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
@@ -210,8 +211,14 @@ namespace Account
                 // The connection is open only for the adapter call and is closed before it is
                 // passed on to the report link setup.
                 cmdselect.Connection.Open();
-                DataAdaptorSettings.SqlDataAdaptorSet(report, da, ds);
-                cmdselect.Connection.Close();
+                try
+                {
+                    DataAdaptorSettings.SqlDataAdaptorSet(report, da, ds);
+                }
+                finally
+                {
+                    cmdselect.Connection.Close();
+                }
                 ReportObjectLink.ReportObjectLinkSetup(crystalReportViewer1, ds, report, COMPANY, ADDRESS, CAPTION, ADATE, BDATE, FROM_DATE, INV_NO, INIT, FINAL, FIRM, cmdselect.Connection);
             }
            
@@ -295,8 +302,7 @@ namespace Account
                 crystalReportViewer1.Refresh();
             }
             // Exports the PDF, then sends the patient details from sp_Online_LabReportSelect with
-            // the file to the hosting API. The upload runs after the try block, so it still runs
-            // when the export fails.
+            // the file to the hosting API. A failed export is shown and nothing is uploaded.
             if (OUTPUT == "APICALL") {
                 try
                 {
@@ -323,6 +329,7 @@ namespace Account
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.ToString());
+                    return;
                 }
                 string hosttype = "";
                 string url = DatabaseConnection.gHOSTING_API;
@@ -337,16 +344,16 @@ namespace Account
                 if (hosttype == "PHP")
                 {
                     UploadFromApi objUpload = new UploadFromApi();
-                    objUpload.Upload1(url + "/api-file-upload.php?inv_no=" + mcs.inv_no + "&ddate=" + mcs.ddate.ToShortDateString() + "&pname=" + mcs.pname +
-                      "&address=" + mcs.address + "&telephone=" + mcs.telephone + "&sex=" + mcs.sex + "&age=" + mcs.age + "&download=0&hospid=" + mcs.hospid
+                    objUpload.Upload1(url + "/api-file-upload.php?inv_no=" + mcs.inv_no + "&ddate=" + mcs.ddate.ToShortDateString() + "&pname=" + WebUtility.UrlEncode(mcs.pname) +
+                      "&address=" + WebUtility.UrlEncode(mcs.address) + "&telephone=" + WebUtility.UrlEncode(mcs.telephone) + "&sex=" + WebUtility.UrlEncode(mcs.sex) + "&age=" + WebUtility.UrlEncode(mcs.age) + "&download=0&hospid=" + mcs.hospid
                       , "", ConfigValues.gImagePath + "\\" + INV_NO + "_" + ADATE + ".pdf", ConfigValues.gImagePath + "\\" + INV_NO + "_" + INIT + ".pdf");
                 }
                 else
                 {
                     UploadFromApi objUpload = new UploadFromApi();
                     // ddate is formatted with the current culture's short date pattern.
-                    objUpload.UploadFileAsync(url + "/api/UploadFiles?inv_no=" + mcs.inv_no + "&ddate=" + mcs.ddate.ToShortDateString() + "&pname=" + mcs.pname +
-                      "&ADDRESS=" + mcs.address + "&TELEPHONE=" + mcs.telephone + "&SEX=" + mcs.sex + "&AGE=" + mcs.age + "&DOWNLOAD=FALSE&hospid=" + mcs.hospid
+                    objUpload.UploadFileAsync(url + "/api/UploadFiles?inv_no=" + mcs.inv_no + "&ddate=" + mcs.ddate.ToShortDateString() + "&pname=" + WebUtility.UrlEncode(mcs.pname) +
+                      "&ADDRESS=" + WebUtility.UrlEncode(mcs.address) + "&TELEPHONE=" + WebUtility.UrlEncode(mcs.telephone) + "&SEX=" + WebUtility.UrlEncode(mcs.sex) + "&AGE=" + WebUtility.UrlEncode(mcs.age) + "&DOWNLOAD=FALSE&hospid=" + mcs.hospid
                       , "", ConfigValues.gImagePath + "\\labreport\\" + INV_NO + "_" + INIT + ".pdf", ConfigValues.gImagePath + "\\labreport\\" + INV_NO + "_" + INIT + ".pdf");
                 }
             }

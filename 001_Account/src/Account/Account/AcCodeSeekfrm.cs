@@ -62,7 +62,7 @@ namespace Account.Account
 		{
 		
 			// An empty grid with no current cell, or a code that is not an int, lands in the
-			// catch. The catch zeroes ac_code1 and blanks particular and code.
+			// catch. The catch zeroes ac_code1 and blanks particular, code, bank and subledger.
 			try 
 			{
 				ac_code1 = (int)dataGridView1.Rows[Convert.ToInt32(dataGridView1.CurrentCell.RowIndex.ToString())].Cells["ac_code"].Value ;
@@ -78,6 +78,8 @@ namespace Account.Account
 				ac_code1 = 0;
 				particular ="";
 				code ="";
+				bank = "";
+				subledger = "";
 			
 			}
 		

@@ -73,6 +73,8 @@ namespace Account.Account
                 // and totals show them, and sp_JbookSelectById then loads the header fields.
                 AccountFunction.sp_temp_voucherEntryInsertJbook(vr_no);
                 sp_JbookSelectById();
+                // Selecting the saved fiscal year and type draws a new number; the voucher keeps its own.
+                txtvr_no.Text = VoucherEntrySetup.vr_no;
                 refreshqry();
             }
         }
@@ -489,6 +491,8 @@ namespace Account.Account
             txtnaration.Text = data.Rows[0]["naration"].ToString();
             txtdebit.Text =data.Rows[0]["debit"].ToString();
             txtcredit.Text =data.Rows[0]["credit"].ToString();
+            txtsbled_code.Text = data.Rows[0]["sbled_code"].ToString();
+            txtsbparticular.Text = data.Rows[0]["subledgerac"].ToString();
             prod_mode = "Edit";
         }
         /// <summary>

@@ -57,6 +57,11 @@ namespace Account.Account
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (!decimal.TryParse(txtpharma_disc.Text, out _) || !decimal.TryParse(txtopd_disc.Text, out _))
+            {
+                MessageBox.Show("Enter the discount");
+                return;
+            }
             if (txtpassword.Text != txtverify.Text)
             {
                 MessageBox.Show("does not match password");

@@ -114,6 +114,11 @@ namespace Account.Eye
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (txtipdno.Text == "")
+            {
+                MessageBox.Show("Select Patient", "Eye Discharge Summary");
+                return;
+            }
             string inv_no = txtinv_no.Text;
             if (mode != "Update")
                 inv_no = MyFunction.NewInvoice(DatabaseConnection.gFyPref, DatabaseConnection.gfirmType, "DS", "eye_discharge_summary", "inv_no", "firm=" + MyFunction.FillQuoted(DatabaseConnection.gfirmCode.ToString()) + " and fy=" + MyFunction.FillQuoted(DatabaseConnection.gFyPref));

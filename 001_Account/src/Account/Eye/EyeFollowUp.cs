@@ -37,6 +37,11 @@ namespace Account.Eye
         private void button1_Click(object sender, EventArgs e)
         {
             string trnno;
+            if (txtipdno.Text == "")
+            {
+                MessageBox.Show("Select Patient", "Eye Follow Up");
+                return;
+            }
 
             // The follow-up number is taken before the confirmation prompt, using the "FL" prefix
             // and scoped to the current firm and fiscal year in eye_followup; answering No leaves
@@ -52,9 +57,8 @@ namespace Account.Eye
                 return;
             }
 
-            // Convert.ToInt32 throws on an empty IPD or hospital id box, so a patient must be
-            // picked before saving. The time is stored as short-time text, apart from the date
-            // values.
+            // A patient has been picked above, so the IPD and hospital id boxes convert. The time
+            // is stored as short-time text, apart from the date values.
             EyeFunction.EyeFollowupInsert(trnno, DatabaseConnection.gfirmCode, DatabaseConnection.gFyPref, dt_date.Value, txtpf.Text, dt_last_visit_date.Value,
                                   Convert.ToInt32(txtipdno.Text), Convert.ToInt32(txthospid.Text), txtsurgery.Text, dt_operation_date.Value,
                                   chkwearing_glass.Checked, cboPresenting_vision_R.Text, cbopresenting_vision_L.Text,
@@ -147,12 +151,6 @@ namespace Account.Eye
             cboeye.DataSource = (from o in sst where o.detail_type == "eye" && o.right_left == "right" select o).ToList();
             cboeye.DisplayMember = "detail";
             cboeye.ValueMember = "sn";
-
-            // This replaces the ICD code list bound above, so the ICD combo ends up showing
-            // left-eye "ph" details with "sn" as value.
-            cboicd_code.DataSource = (from o in sst where o.detail_type == "ph" && o.right_left == "left" select o).ToList();
-            cboicd_code.DisplayMember = "detail";
-            cboicd_code.ValueMember = "sn";
         }
 
         private void tempPost()
@@ -209,12 +207,14 @@ namespace Account.Eye
         {
             try
             {
-                // Text that cannot be converted is ignored, so the date picker keeps its earlier
-                // value.
+                // Text that cannot be converted is refused, so the date picker keeps its earlier
+                // value and the box shows it again.
                 dt_date.Value = EyeFunction.bs2ad(txtdate.Text);
             }
             catch 
             {    
+                MessageBox.Show("Invalid Date");
+                dt_date_Leave(sender, e);
             }
         }
 

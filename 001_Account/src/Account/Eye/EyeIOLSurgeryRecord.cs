@@ -23,6 +23,11 @@ namespace Account.Eye
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (txtipdno.Text == "")
+            {
+                MessageBox.Show("Select Patient", "IOL Surgery Record");
+                return;
+            }
             // The serial number is taken before the user confirms. If the user answers No, nothing
             // is inserted, and the same number comes back on the next attempt only if NewInvoice
             // derives it from the rows already stored.
@@ -33,8 +38,8 @@ namespace Account.Eye
                 return;
             }
             // The stored operation date comes from ddate, not from the masked text box, so it
-            // depends on txtdate_Leave having synced the two. Convert.ToInt32 throws if no patient
-            // has been picked (empty IPD or hospital id) or if the nurse list is empty.
+            // depends on txtdate_Leave having synced the two. Convert.ToInt32 throws if the nurse
+            // list is empty.
             EyeFunction.eyeIOLSurgeryRecordInsert(vno, DatabaseConnection.gFyPref, DatabaseConnection.gfirmCode, DatabaseConnection.gUserid, DateTime.Now.ToShortTimeString(), ddate.Value, txtpf.Text, Convert.ToInt32(txtipdno.Text), Convert.ToInt32(txthospid.Text)
                 , txtsurgery.Text, cbogivenby.Text, Convert.ToInt32(cboasst_nurse.SelectedValue), txtcaseno.Text, chkiol.Checked, chknon_iol.Checked, chkinthebag.Checked, chksulcus.Checked, chkac.Checked, cbosection.Text, cboextraction.Text, cbocapsulotomy.Text, cboLridectomy.Text, cboiolmodel.Text
                 , cbomanufacture.Text, cbopower.Text, txtserial.Text, cbosucture_type.Text, cbosucturematerial.Text, txtno_of_sutures.Text, txtothers.Text, txtremarks.Text,
@@ -169,9 +174,8 @@ namespace Account.Eye
         }
 
         /// <summary>
-        /// Turns the typed date back into the picker value. Any parse or range failure is
-        /// swallowed, so the picker keeps its previous date, and that earlier value is what gets
-        /// saved.
+        /// Turns the typed date back into the picker value. A date that cannot be converted is
+        /// refused: the picker keeps its previous date and the box shows it again.
         /// </summary>
         private void txtdate_Leave(object sender, EventArgs e)
         {
@@ -179,7 +183,11 @@ namespace Account.Eye
             {
                 ddate.Value = EyeFunction.bs2ad(txtdate.Text);
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show("Invalid Date");
+                ddate_Leave(sender, e);
+            }
         }
     }
 }

@@ -64,6 +64,11 @@ namespace Account.Eye
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (txtipdno.Text == "")
+            {
+                MessageBox.Show("Select Patient", "Post Operative Record");
+                return;
+            }
             string vno = MyFunction.NewInvoice(DatabaseConnection.gFyPref, DatabaseConnection.gfirmType, "PS", "eye_postoperativerecord", "sn", "firm=" + MyFunction.FillQuoted(DatabaseConnection.gfirmCode.ToString()) + " and fy=" + MyFunction.FillQuoted(DatabaseConnection.gFyPref));
             var result = MessageBox.Show("All Information Correct", "Post Operative Record", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (result == DialogResult.No)

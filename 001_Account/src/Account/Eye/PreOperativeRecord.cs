@@ -133,6 +133,11 @@ namespace Account.Eye
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (txtipdno.Text == "")
+            {
+                MessageBox.Show("Select Patient", "Pre Operative Record");
+                return;
+            }
 
             // The serial number is drawn from the "PO" sequence in preOperativeRecord.sn, limited
             // to the current firm and fiscal year. It is computed before the confirmation prompt,
@@ -147,8 +152,7 @@ namespace Account.Eye
             {
                 return;
             }
-            // Convert.ToInt32 throws a FormatException if the IPD number or hospital id is empty
-            // or not numeric. This happens before anything is stored.
+            // A patient has been picked above, so the IPD number and hospital id convert.
             EntityDataProjects.EyeFunction.preOperativeRecordInsert(vno,ddate.Value,
                 DatabaseConnection.gfirmCode,
                 DatabaseConnection.gFyPref,
@@ -278,8 +282,7 @@ namespace Account.Eye
         }
         /// <summary>
         /// This resets the patient and typed fields only. Drop-downs other than U. Sugar keep the
-        /// selection made by the reload. K2, Axis, the Normal/Abnormal boxes and the radio buttons
-        /// are left as they were.
+        /// selection made by the reload. The radio buttons are left as they were.
         /// </summary>
         private void clearText()
         {
@@ -305,6 +308,10 @@ namespace Account.Eye
             
 
             txtk_reading.Text = "";
+            txtk2.Text = "";
+            txtaxis.Text = "";
+            chknormal.Checked = false;
+            chkabnormal.Checked = false;
             txtaxial_length.Text = "";
             txtIol_legth.Text = "";
             txtpi_convex.Text = "";
@@ -335,14 +342,16 @@ namespace Account.Eye
         {
 
             
-            // Text that is incomplete or cannot be converted from bs is ignored, and ddate keeps
-            // its previous value. The two date boxes can then disagree until ddate is left again.
+            // Text that is incomplete or cannot be converted from bs is refused: ddate keeps its
+            // previous value and the box shows it again.
             try
             {
                 ddate.Value = EntityDataProjects.EyeFunction.bs2ad(txtdate.Text);
             }
             catch 
             {
+                MessageBox.Show("Invalid Date");
+                ddate_Leave(sender, e);
             }
         }
 

@@ -4,7 +4,7 @@ namespace Account.Function
 {
     class BarcodeEAN13
     {
-        private Int32 EANLen;
+        private Int32 EANLen = 12;
         public string ConvertEAN8(string barcodeString)
         {
             string strEAN8 = "";
@@ -230,13 +230,16 @@ namespace Account.Function
 
             if (chaine.Length == 2 || chaine.Length == 5) // For the second bar code and that header
             {
-                for (i = 1; i < chaine.Length; i++)
+                for (i = 1; i <= chaine.Length; i++)
                 {
                     int nTest = Convert.ToChar(chaine.Substring(i - 1, 1));
                     if (nTest < 48 || nTest > 57)
                     {
                         break;
                     }
+                }
+                if (i > chaine.Length)
+                {
 
                     if (chaine.Length == 2)
                     {
@@ -246,12 +249,12 @@ namespace Account.Function
                     {
                         if (chaine.Length == 5)
                         {
-                            for (i = 1; i == 5; i += -2)
+                            for (i = 1; i <= 5; i += 2)
                             {
                                 retval += Convert.ToInt32(chaine.Substring(i - 1, 1));
                             }
 
-                            retval = (retval * 3 + Convert.ToInt32(chaine.Substring(2, 1)) * 9 + Convert.ToInt32(chaine.Substring(4, 1)) * 9) % 10;
+                            retval = (retval * 3 + Convert.ToInt32(chaine.Substring(1, 1)) * 9 + Convert.ToInt32(chaine.Substring(3, 1)) * 9) % 10;
                         }
                     }
 
@@ -263,45 +266,45 @@ namespace Account.Function
                         switch (i)
                         {
                             case 1:
-                                int[] aResArrayE = { 4, 9, 10, 11 };
+                                int[] aResArrayE = { 4, 5, 6, 7, 8, 9, 10, 11 };
                                 for (int j = 0; j < aResArrayE.Length; j++)
                                 {
                                     if (aResArrayE[j] == retval)
                                     {
-                                        blFlag = false;
+                                        blFlag = true;
                                         break;
                                     }
                                 }
                                 break;
                             case 2:
-                                int[] aResArrayTw = { 1, 2, 3, 5, 6, 7, 10, 12 };
+                                int[] aResArrayTw = { 1, 2, 3, 5, 6, 9, 10, 12 };
                                 for (int qKey = 0; qKey < aResArrayTw.Length; qKey++)
                                 {
                                     if (aResArrayTw[qKey] == retval)
                                     {
-                                        blFlag = false;
+                                        blFlag = true;
                                         break;
                                     }
                                 }
                                 break;
                             case 3:
-                                int[] aResArrayTh = { 0, 2, 3, 6, 7 };
+                                int[] aResArrayTh = { 0, 2, 3, 6, 7, 8 };
                                 for (int qKey = 0; qKey < aResArrayTh.Length; qKey++)
                                 {
                                     if (aResArrayTh[qKey] == retval)
                                     {
-                                        blFlag = false;
+                                        blFlag = true;
                                         break;
                                     }
                                 }
                                 break;
                             case 4:
-                                int[] aResArrayFo = { 1, 3, 4, 8, 9 };
+                                int[] aResArrayFo = { 0, 1, 3, 4, 8, 9 };
                                 for (int qKey = 0; qKey < aResArrayFo.Length; qKey++)
                                 {
                                     if (aResArrayFo[qKey] == retval)
                                     {
-                                        blFlag = false;
+                                        blFlag = true;
                                         break;
                                     }
                                 }
@@ -312,7 +315,7 @@ namespace Account.Function
                                 {
                                     if (aResArrayFi[qKey] == retval)
                                     {
-                                        blFlag = false;
+                                        blFlag = true;
                                         break;
                                     }
                                 }

@@ -12,8 +12,8 @@ namespace Account.Function
                 new
                 {
                     p_sample_collect = sample_collect,
-                    p_edate = init,
-                    p_sdate = final,
+                    p_sdate = init,
+                    p_edate = final,
                     p_userid = userid
 
                 });

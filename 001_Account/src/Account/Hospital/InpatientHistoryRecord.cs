@@ -38,6 +38,11 @@ namespace Account.Hospital
 
         private void btnsave_Click(object sender, EventArgs e)
         {
+            if (txtipdno.Text == "")
+            {
+                MessageBox.Show("Select Patient", "History Record");
+                return;
+            }
             var result = MessageBox.Show("All Information Correct", "History Record", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (result == DialogResult.No)
             {

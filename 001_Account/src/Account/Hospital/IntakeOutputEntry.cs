@@ -39,6 +39,11 @@ namespace Account.Hospital
 
         private void btnintake_Click(object sender, EventArgs e)
         {
+            if (txtipdno.Text == "")
+            {
+                MessageBox.Show("Select Patient", "In-take Entry");
+                return;
+            }
             var result = MessageBox.Show("All Information Correct", "In-take Entry", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (result == DialogResult.No)
             {
@@ -59,6 +64,11 @@ namespace Account.Hospital
 
         private void btnoutput_Click(object sender, EventArgs e)
         {
+            if (txtipdno.Text == "")
+            {
+                MessageBox.Show("Select Patient", "OutPut Entry");
+                return;
+            }
             var result = MessageBox.Show("All Information Correct", "OutPut Entry", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (result == DialogResult.No)
             {

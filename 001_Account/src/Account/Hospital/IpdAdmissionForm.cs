@@ -81,6 +81,11 @@ namespace Account.Hospital
 
         private void btnsave_Click(object sender, EventArgs e)
         {
+            if (txtipdno.Text == "")
+            {
+                MessageBox.Show("Select Patient", "Patient Admission Form");
+                return;
+            }
             var result = MessageBox.Show("All Information Correct", "Patient Admission Form", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (result == DialogResult.No)
             {

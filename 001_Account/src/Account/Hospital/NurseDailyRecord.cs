@@ -47,6 +47,11 @@ namespace Account.Hospital
 
         private void btnsave_Click(object sender, EventArgs e)
         {
+            if (txtipdno.Text == "")
+            {
+                MessageBox.Show("Select Patient", "Nurses Daily Record");
+                return;
+            }
             var result = MessageBox.Show("All Information Correct", "Nurses Daily Record", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (result == DialogResult.No)
             {

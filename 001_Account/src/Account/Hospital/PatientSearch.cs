@@ -34,9 +34,9 @@ namespace Account.Hospital
 
         private void PatientSearch_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Runs on every close, including the window's close button; with no current cell the
-            // static fields keep the values from an earlier search.
-            if (dataGridView1.CurrentCell == null)
+            // Runs on every close, including the window's close button; only a double-clicked row is
+            // a choice, otherwise the static fields keep the values from an earlier search.
+            if (dataGridView1.CurrentCell == null || DialogResult != DialogResult.OK)
                 return;
             hospid1 = (int)dataGridView1.Rows[Convert.ToInt32(dataGridView1.CurrentCell.RowIndex.ToString())].Cells["hospid"].Value;
             pname1 = (string)dataGridView1.Rows[Convert.ToInt32(dataGridView1.CurrentCell.RowIndex.ToString())].Cells["pname"].Value;
@@ -44,6 +44,7 @@ namespace Account.Hospital
 
         private void dataGridView1_DoubleClick(object sender, EventArgs e)
         {
+            DialogResult = DialogResult.OK;
             Close();
         }
     }

@@ -117,6 +117,7 @@ namespace ReportTools.Functions
 
 
             var fileStream = File.Open(localFilename, FileMode.Open);
+            fileStream.Dispose();
             FileInfo fi = new FileInfo(localFilename);
             var filename = fi.Name;
             
@@ -143,6 +144,7 @@ namespace ReportTools.Functions
             {
                 isFileUploaded = true;
             }
+            client.Dispose();
 
             return isFileUploaded;
         }
@@ -150,9 +152,9 @@ namespace ReportTools.Functions
 
         /// <summary>
         /// Posts the file under the form field "postedFile". The method runs synchronously despite
-        /// its name, and its outcome never leaves the method.
+        /// its name, and returns whether the server answered with a success status.
         /// </summary>
-        public void UploadFileAsync(string urls,string filePath, string localFilename, string uploadFileName)
+        public bool UploadFileAsync(string urls,string filePath, string localFilename, string uploadFileName)
         {
             bool isFileUploaded = false;
             var proto = ServicePointManager.SecurityProtocol;
@@ -175,6 +177,9 @@ namespace ReportTools.Functions
             {
                 isFileUploaded = false;
             }
+            fileStream.Dispose();
+            client.Dispose();
+            return isFileUploaded;
         }
     }
 }
