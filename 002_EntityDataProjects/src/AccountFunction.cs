@@ -21,8 +21,7 @@ namespace EntityDataProjects
         /// </summary>
         public static List<sp_TrialBalanceReportSelect_Result> sp_TrialBalanceReportSelect(int userid)
         {
-            var List = db.sp_TrialBalanceReportSelect(userid).ToList();
-            return List;
+            return db.sp_TrialBalanceReportSelect(userid).ToList();
         }
         /// <summary>
         /// Report preparation and reading are split: this call fills rows keyed by userid, and
@@ -43,8 +42,7 @@ namespace EntityDataProjects
         }
         public static List<sp_GeneralLedgerReportSelect_Result> sp_GeneralLedgerReportSelect(int userid)
         {
-            var List = db.sp_GeneralLedgerReportSelect(userid).ToList();
-            return List;
+            return db.sp_GeneralLedgerReportSelect(userid).ToList();
         }
         public static string sp_ConfigItemSelect(string item)
         {
@@ -55,8 +53,7 @@ namespace EntityDataProjects
                 // An empty result makes FirstOrDefault return null, and the .value access then
                 // throws; the catch turns that into an empty string, so a missing item and an
                 // empty value look the same to callers.
-                var result = List.FirstOrDefault().value;
-                return result;
+                return List.FirstOrDefault().value;
             }
             catch (Exception ex)
             {
@@ -66,8 +63,7 @@ namespace EntityDataProjects
 
         public static List<sp_UserlistSelect_Result> sp_UserlistSelect(string search)
         {
-            var List = db.sp_UserlistSelect(search).ToList();
-            return List;
+            return db.sp_UserlistSelect(search).ToList();
         }
         /// <summary>
         /// Arguments are passed to the procedure in this exact order; mode selects insert or update
@@ -89,13 +85,11 @@ namespace EntityDataProjects
         }
         public static List<sp_TrialBalanceDrCrSelect_Result> sp_TrialBalanceDrCrSelect(int userid)
         {
-            var List = db.sp_TrialBalanceDrCrSelect(userid).ToList();
-            return List;
+            return db.sp_TrialBalanceDrCrSelect(userid).ToList();
         }
         public static List<sp_SubLedgerAcCodeSelect_Result> SubLedgerAcCodeSelect(string search)
         {
-            var List = db.sp_SubLedgerAcCodeSelect(search).ToList();
-            return List;
+            return db.sp_SubLedgerAcCodeSelect(search).ToList();
         }
 
         public static void subledgerAcCodeInsertUpdate(int sbled_code, string particular, Boolean status)
@@ -107,33 +101,31 @@ namespace EntityDataProjects
         public static void sp_temp_voucherEntryInsertUpdate(string mode, int sn, int ac_code, string naration, decimal rate, decimal debit, decimal credit, decimal fc_debit, decimal fc_credit, int userid, int sbled_code)
         {
             // Errors from the procedure or SaveChanges are rolled back and rethrown to the caller.
-            using (var db1 = db.Database.BeginTransaction())
+            using (var transaction = db.Database.BeginTransaction())
             {
 
                 try
                 {
                     db.sp_temp_voucherEntryInsertUpdate(mode, sn, ac_code, naration, rate, debit, credit, fc_debit, fc_credit, userid, sbled_code);
                     db.SaveChanges();
-                    db1.Commit();
+                    transaction.Commit();
 
                     
                 }
                 catch (Exception)
                 {
-                    db1.Rollback();
+                    transaction.Rollback();
                     throw;
                 }
             }
         }
         public static List<sp_temp_voucherEntrySelect_Result> temp_voucherEntrySelect(int userid)
         {
-            var List = db.sp_temp_voucherEntrySelect(userid).ToList();
-            return List;
+            return db.sp_temp_voucherEntrySelect(userid).ToList();
         }
         public static List<sp_fiscalyrSelect_Result> fiscalyrSelect(DateTime final_dt,Boolean show_close_fy)
         {
-            var List = db.sp_fiscalyrSelect(final_dt, show_close_fy).ToList();
-            return List;
+            return db.sp_fiscalyrSelect(final_dt, show_close_fy).ToList();
         }
         
     }

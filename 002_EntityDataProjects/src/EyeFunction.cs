@@ -52,36 +52,29 @@ namespace EntityDataProjects
         {
             // ToList runs the procedure and reads every row now, so the returned list stays usable
             // without further round trips on the shared context.
-            var data = db.sp_eye_locationSelect().ToList();
-
-            return data;
+            return db.sp_eye_locationSelect().ToList();
         }
 
         public static List<sp_eye_typeSelect_Result> eye_typeSelect()
         {
-            var data = db.sp_eye_typeSelect().ToList();
-
-            return data;
+            return db.sp_eye_typeSelect().ToList();
         }
 
         public static List<sp_RefererSelect_Result> RefererSelect()
         {
-            var data = db.sp_RefererSelect(false).ToList();
-            return data;
+            return db.sp_RefererSelect(false).ToList();
         }
 
 
 
         public static List<sp_icdcodegroupSelect_Result> icdcodegroupSelect()
         {
-            var data = db.sp_icdcodegroupSelect().ToList();
-            return data;
+            return db.sp_icdcodegroupSelect().ToList();
         }
 
         public static List<sp_icdcodeSelect_Result> icdcodeSelect()
         {
-            var data = db.sp_icdcodeSelect().ToList();
-            return data;
+            return db.sp_icdcodeSelect().ToList();
         }
 
         public static void preOperativeRecordInsert(string sn, DateTime ddate, int firm, string fy, string pf, int ipdno, int hospid, string surgery, string admited_for,
@@ -180,9 +173,7 @@ namespace EntityDataProjects
 
         public static List<sp_lens_statusSelect_Result> LensStatusSelect(string detail_type, string right_left)
         {
-            var data = db.sp_lens_statusSelect(detail_type, right_left).ToList();
-
-            return data;
+            return db.sp_lens_statusSelect(detail_type, right_left).ToList();
         }
 
         public static string ad2bs(DateTime ad_date)
@@ -215,8 +206,7 @@ namespace EntityDataProjects
 
         public static List<sp_temp_eye_followup_detailSelect_Result> temp_eye_followup_detailSelect(int userid)
         {
-            var data = db.sp_temp_eye_followup_detailSelect(userid).ToList();
-            return data;
+            return db.sp_temp_eye_followup_detailSelect(userid).ToList();
         }
 
         public static void temp_eye_followup_detailDelete(int userid,int id)
@@ -261,8 +251,7 @@ namespace EntityDataProjects
 
         public static List<sp_temp_eye_postoperativerecordDetailSelect_Result> temp_eye_postoperativerecordDetailSelect(int userid)
         {
-            var data = db.sp_temp_eye_postoperativerecordDetailSelect(userid).ToList();
-            return data;
+            return db.sp_temp_eye_postoperativerecordDetailSelect(userid).ToList();
         }
 
         public static void temp_eye_postoperativerecordDelete(int id)
@@ -276,37 +265,27 @@ namespace EntityDataProjects
         {
             // Each report passes init, final, search and inv_no straight to its procedure. Any
             // date-range or filter rules live there.
-            var data = db.sp_eye_followupReport(init, final, search, inv_no).ToList();
-
-            return data;
+            return db.sp_eye_followupReport(init, final, search, inv_no).ToList();
         }
 
         public static List<sp_EyeIOLSurgeryRecordReport_Result> EyeIOLSurgeryRecordReport(DateTime init, DateTime final, string search, string inv_no)
         {
-            var data = db.sp_EyeIOLSurgeryRecordReport(init, final, search, inv_no).ToList();
-
-            return data;
+            return db.sp_EyeIOLSurgeryRecordReport(init, final, search, inv_no).ToList();
         }
 
         public static List<sp_Eye_Medical_RecordReport_Result> Eye_Medical_RecordReport(DateTime init, DateTime final, string search, string inv_no)
         {
-            var data = db.sp_Eye_Medical_RecordReport(init, final, search, inv_no).ToList();
-
-            return data;
+            return db.sp_Eye_Medical_RecordReport(init, final, search, inv_no).ToList();
         }
 
         public static List<sp_eye_postoperativerecordReport_Result> eye_postoperativerecordReport(DateTime init, DateTime final, string search, string inv_no)
         {
-            var data = db.sp_eye_postoperativerecordReport(init, final, search, inv_no).ToList();
-
-            return data;
+            return db.sp_eye_postoperativerecordReport(init, final, search, inv_no).ToList();
         }
 
         public static List<sp_PreOperativeRecordReport_Result> PreOperativeRecordReport(DateTime init, DateTime final, string search, string inv_no)
         {
-            var data = db.sp_PreOperativeRecordReport(init, final, search, inv_no).ToList();
-
-            return data;
+            return db.sp_PreOperativeRecordReport(init, final, search, inv_no).ToList();
         }
 
         public static void lens_status_delete(int sn)
@@ -395,22 +374,19 @@ namespace EntityDataProjects
 
         public static List<sp_temp_eye_discharge_detailSelect_Result> EyeDischargeTempDeatilSelect(int userid)
         {
-            var data = db.sp_temp_eye_discharge_detailSelect(userid).ToList();
-            return data;
+            return db.sp_temp_eye_discharge_detailSelect(userid).ToList();
         }
 
         public static List<sp_eye_discharge_summarySelect_Result> EyeDischargesummarySelect(string inv_no, DateTime init, DateTime final)
         {
             // inv_no is filtered together with the init and final range.
-            var data = db.sp_eye_discharge_summarySelect(inv_no, init, final).ToList();
-            return data;
+            return db.sp_eye_discharge_summarySelect(inv_no, init, final).ToList();
         }
 
         public static List<sp_eye_discharge_detailSelect_Result> EyeDischargeSummaryDetail(string inv_no)
         {
             // Detail rows are looked up by inv_no only.
-            var data = db.sp_eye_discharge_detailSelect(inv_no).ToList();
-            return data;
+            return db.sp_eye_discharge_detailSelect(inv_no).ToList();
         }
         
     }

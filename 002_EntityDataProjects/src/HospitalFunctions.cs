@@ -51,7 +51,7 @@ namespace EntityDataProjects
                
         }
 
-        public struct test
+        public struct BacterialCulture
         {
             public string isolated_bacteria;
             public string bacterial_growth;
@@ -59,12 +59,12 @@ namespace EntityDataProjects
             public string remarks;
         }
 
-        public static test sp_TestReqSelectById(string inv_no, int sn)
+        public static BacterialCulture sp_TestReqSelectById(string inv_no, int sn)
         {
 
             // Only the first row is used; any further rows for the same inv_no and sn are ignored.
             var results = db.sp_TestReqSelectById(inv_no, sn).ToList();
-            test result;
+            BacterialCulture result;
             
             // Each field has its own try: an empty result makes FirstOrDefault return null, and a
             // null bacterial_growth makes .Value throw.
@@ -111,14 +111,12 @@ namespace EntityDataProjects
 
         public static List<sp_bacteriaSelect_Result> sp_bacteriaSelect()
         {
-            var results = db.sp_bacteriaSelect().ToList();
-            return results;
+            return db.sp_bacteriaSelect().ToList();
         }
 
         public static List<sp_antibioticsSelect_Result> sp_antibioticSelect(string search)
         {
-            var results = db.sp_antibioticsSelect(search).ToList();
-            return results;
+            return db.sp_antibioticsSelect(search).ToList();
         }
 
         public static void sp_AntibioticSetup(string antibiotics)
@@ -147,10 +145,7 @@ namespace EntityDataProjects
             db.SaveChanges();
         }
 
-        /// <summary>
-        /// Despite the method name, this calls the detail delete procedure only.
-        /// </summary>
-        public static void sp_InpatientHistoryRecordDelete(int ipdno)
+        public static void sp_InpatientHistoryRecordDetailDelete(int ipdno)
         {
             db.sp_InpatientHistoryRecordDetailDelete(ipdno);
             db.SaveChanges();
@@ -169,14 +164,12 @@ namespace EntityDataProjects
 
         public static List<sp_IpdSeek_Result> sp_ipdseek(string  search)
         {
-            var result = db.sp_IpdSeek(search).ToList();
-            return result;
+            return db.sp_IpdSeek(search).ToList();
         }
 
         public static List<sp_NurseDailyRecordSelect_Result> sp_NurseDailyRecordSelect(int ipdno)
         {
-            var results = db.sp_NurseDailyRecordSelect(ipdno).ToList();
-            return results;
+            return db.sp_NurseDailyRecordSelect(ipdno).ToList();
         }
 
         public static void sp_ipd_intakeInsert(int ipdno, string  bedno, DateTime ddate, string  billtime, string  oral_type, string  oral_amount, string  tube_type, string  tube_amount, string  intravenous_type, string  intravenous_amount, int userid)
@@ -192,34 +185,29 @@ namespace EntityDataProjects
 
         public static List<sp_Ipd_IntakeSelect_Result> sp_Ipd_IntakeSelect(int ipdno)
         {
-            var results = db.sp_Ipd_IntakeSelect(ipdno).ToList();
-            return results;
+            return db.sp_Ipd_IntakeSelect(ipdno).ToList();
             
         }
 
         public static List<sp_Ipd_OutPutSelect_Result> sp_Ipd_OutPutSelect(int ipdno)
         {
-            var results = db.sp_Ipd_OutPutSelect(ipdno).ToList();
-            return results;
+            return db.sp_Ipd_OutPutSelect(ipdno).ToList();
 
         }
 
         public static List<sp_IPAdmissionById_Result> sp_IPAdmissionById(int ipdno)
         {
-            var results = db.sp_IPAdmissionById(ipdno).ToList();
-            return results;
+            return db.sp_IPAdmissionById(ipdno).ToList();
         }
 
         public static List<sp_InpatientHistoryRecordDetailById_Result> sp_InpatientHistoryRecordDetailById(int ipdno)
         {
-            var results = db.sp_InpatientHistoryRecordDetailById(ipdno).ToList();
-            return results;
+            return db.sp_InpatientHistoryRecordDetailById(ipdno).ToList();
         }
 
         public static List<sp_ReportTemplateSelect_Result> sp_ReportTemplateSelect()
         {
-            var results = db.sp_ReportTemplateSelect().ToList();
-            return results;
+            return db.sp_ReportTemplateSelect().ToList();
         }
 
         /// <summary>

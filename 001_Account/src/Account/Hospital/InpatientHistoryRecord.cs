@@ -52,7 +52,7 @@ namespace Account.Hospital
             // the record, then its rows replaced: the old rows go, the grid's rows are written in order
             int ipdno = Convert.ToInt32(txtipdno.Text);
             HospitalFunctions.sp_InpatientHistoryRecordInsert(ipdno, dt_date.Value.Date, DatabaseConnection.gUserid, DateTime.Now.ToShortTimeString());
-            HospitalFunctions.sp_InpatientHistoryRecordDelete(ipdno);
+            HospitalFunctions.sp_InpatientHistoryRecordDetailDelete(ipdno);
             int id = 0;
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {

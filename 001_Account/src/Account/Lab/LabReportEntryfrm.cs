@@ -216,7 +216,7 @@ namespace Account.Lab
                 return;
             }
             txttestnote.Text = LabFunction.sp_OpdRecTestNote(inv_no, currentservid()).testnote;
-            HospitalFunctions.test culture = HospitalFunctions.sp_TestReqSelectById(inv_no, Convert.ToInt32(dgvtest.CurrentRow.Cells["sn1"].Value));
+            HospitalFunctions.BacterialCulture culture = HospitalFunctions.sp_TestReqSelectById(inv_no, Convert.ToInt32(dgvtest.CurrentRow.Cells["sn1"].Value));
             chkgrowth.Checked = culture.bacterial_growth == "True";
             cbobacteria.Text = culture.isolated_bacteria;
             txtpattern.Text = culture.growth_pattern;
