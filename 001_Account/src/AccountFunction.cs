@@ -185,41 +185,32 @@ static class AccountFunction
     }
     public static Int32 MaxNum(string TableName, string FieldName, string where)
     {
-        string sqlCmd;
-        sqlCmd = "select MAX(" + FieldName + ")+1 as Newcode From " + TableName;
+        string sqlCmd = "select MAX(" + FieldName + ")+1 as Newcode From " + TableName;
         if (where.Length > 0)
         {
             sqlCmd = sqlCmd + " where " + where;
         }
 
-        Int32 Intnum;
-
         SqlDataAdapter da = new SqlDataAdapter(sqlCmd, DatabaseConnection.DataBase);
         DataSet ds = new DataSet();
         da.Fill(ds, "NewTable");
         // MAX of no rows is NULL: the first code is 1.
-        Intnum = ds.Tables[0].Rows[0]["NewCode"] == DBNull.Value ? 1 : Convert.ToInt32(ds.Tables[0].Rows[0]["NewCode"].ToString());
-        return Intnum;
+        return ds.Tables[0].Rows[0]["NewCode"] == DBNull.Value ? 1 : Convert.ToInt32(ds.Tables[0].Rows[0]["NewCode"].ToString());
     }
     public static string manufacturevalue(Int32 manuid)
     {
-        string sqlCmd;
-        sqlCmd = "sp_SelectManufactureManuid";
-        String stringnum;
+        string sqlCmd = "sp_SelectManufactureManuid";
         SqlDataAdapter da = new SqlDataAdapter(sqlCmd, DatabaseConnection.DataBase);
         da.SelectCommand.CommandType = CommandType.StoredProcedure;
         da.SelectCommand.Parameters.AddWithValue("@manuid", manuid);
         DataSet ds = new DataSet();
         da.Fill(ds, "NewTable");
-        stringnum = ds.Tables[0].Rows[0]["manufacture"].ToString();
-        return stringnum;
+        return ds.Tables[0].Rows[0]["manufacture"].ToString();
     }
     public static Boolean FirmActive(int Firm)
     {
-        string sqlCmd;
-
-        sqlCmd = "select * from firms ";
-        sqlCmd = sqlCmd + " where firm=" + Convert.ToInt32(Firm);
+        string sqlCmd = "select * from firms ";
+        sqlCmd = sqlCmd + " where firm=" + Firm;
 
 
         SqlDataAdapter da = new SqlDataAdapter(sqlCmd, DatabaseConnection.DataBase);
@@ -229,32 +220,25 @@ static class AccountFunction
     }
     public static String FirmName(int Firm)
     {
-        String sqlCmd;
-        String stringnum;
-
-        sqlCmd = "select * from firms ";
-        sqlCmd = sqlCmd + " where firm=" + Convert.ToInt32(Firm);
+        String sqlCmd = "select * from firms ";
+        sqlCmd = sqlCmd + " where firm=" + Firm;
 
 
         SqlDataAdapter da = new SqlDataAdapter(sqlCmd, DatabaseConnection.DataBase);
         DataSet ds = new DataSet();
         da.Fill(ds, "NewTable");
-        stringnum = ds.Tables[0].Rows[0]["firmname"].ToString();
-        return stringnum;
+        return ds.Tables[0].Rows[0]["firmname"].ToString();
     }
     public static string username(string where)
     {
-        string sqlCmd;
-        sqlCmd = "select * from userlist where username like @where + '%'";
-        string stringnum;
+        string sqlCmd = "select * from userlist where username like @where + '%'";
         SqlDataAdapter da = new SqlDataAdapter(sqlCmd, DatabaseConnection.DataBase);
         da.SelectCommand.Parameters.AddWithValue("@where", where ?? "");
         DataSet ds = new DataSet();
         da.Fill(ds, "NewTable");
         if (ds.Tables[0].Rows.Count == 0)
             return "";
-        stringnum = ds.Tables[0].Rows[0]["username"].ToString();
-        return stringnum;
+        return ds.Tables[0].Rows[0]["username"].ToString();
     }
     public static string One2Nine(int number)
     {
@@ -278,28 +262,23 @@ static class AccountFunction
     }
     public static String Inwords(double numb)
     {
-        string num = numb.ToString();
-        return changeToWords(num, true);
+        return changeToWords(numb.ToString(), true);
     }
     public static String changeNumericToWords(double numb)
     {
-        string num = numb.ToString();
-        return changeToWords(num, false);
+        return changeToWords(numb.ToString(), false);
     }
     public static String changeCurrencyToWords(String numb)
     {
-        string num = numb;
-        return changeToWords(num, true);
+        return changeToWords(numb, true);
     }
     public static String changeNumericToWords(String numb)
     {
-        string num = numb;
-        return changeToWords(num, false);
+        return changeToWords(numb, false);
     }
     public static String changeCurrencyToWords(double numb)
     {
-        string num = numb.ToString();
-        return changeToWords(num, true);
+        return changeToWords(numb.ToString(), true);
     }
     private static String changeToWords(String numb, bool isCurrency)
     {
@@ -534,28 +513,23 @@ static class AccountFunction
 
     public static String InwordsNep(double numb)
     {
-        string num = numb.ToString();
-        return changeToWordsNep(num, true);
+        return changeToWordsNep(numb.ToString(), true);
     }
     public static String changeNumericToWordsNep(double numb)
     {
-        string num = numb.ToString();
-        return changeToWordsNep(num, false);
+        return changeToWordsNep(numb.ToString(), false);
     }
     public static String changeCurrencyToWordsNep(String numb)
     {
-        string num = numb;
-        return changeToWordsNep(num, true);
+        return changeToWordsNep(numb, true);
     }
     public static String changeNumericToWordsNep(String numb)
     {
-        string num = numb;
-        return changeToWordsNep(num, false);
+        return changeToWordsNep(numb, false);
     }
     public static String changeCurrencyToWordsNep(double numb)
     {
-        string num = numb.ToString();
-        return changeToWordsNep(num, true);
+        return changeToWordsNep(numb.ToString(), true);
     }
     private static String changeToWordsNep(String numb, bool isCurrency)
     {
@@ -1068,8 +1042,7 @@ static class AccountFunction
     {
         string encod = "";
         int t;
-        int len;
-        len = s.Length;
+        int len = s.Length;
         for (int i = 0; i < len; i++)
         {
             t = Convert.ToByte(Convert.ToChar(s.Substring(i, 1)));
@@ -1085,10 +1058,8 @@ static class AccountFunction
     public static string decodeasc(string s)
     {
         string st1;
-        string dcd;
-        string Tmp;
-        dcd = s;
-        Tmp = "";
+        string dcd = s;
+        string Tmp = "";
         int pos = dcd.IndexOf(",");
         while ((pos > 0))
         {
@@ -1221,17 +1192,16 @@ static class AccountFunction
         cmd.Connection.Close();
     }
 
-    public static TblUser tbluserbyid(string id)
+    public static TblUser tbluserbyname(string name)
     {
         SqlCommand cmd = DatabaseConnection.DataBase.CreateCommand();
         cmd.CommandType = CommandType.Text;
-        string cmdtext;
 
-        cmdtext = "select * from userlist ";
+        string cmdtext = "select * from userlist ";
         cmdtext = cmdtext + " where username like @id + '%'";
 
         cmd.CommandText = cmdtext;
-        cmd.Parameters.AddWithValue("@id", id ?? "");
+        cmd.Parameters.AddWithValue("@id", name ?? "");
 
 
         cmd.Connection.Open();
@@ -1738,7 +1708,7 @@ static class AccountFunction
         }
         return row1;
     }
-    public static tblMaxSerial sp_MaxNum(string servid)
+    public static tblMaxSerial sp_MaxNumLabDetail(string servid)
     {
         SqlCommand cmd = DatabaseConnection.DataBase.CreateCommand();
         cmd.CommandType = CommandType.StoredProcedure;
@@ -1791,7 +1761,7 @@ static class AccountFunction
 
         if (dt.Rows.Count > 0)
         {
-            for (int i = 0; i < 26 && i < dt.Rows.Count; i++)
+            for (int i = 0; i < firmname.Length && i < dt.Rows.Count; i++)
             {
                 firmname[i] = dt.Rows[i]["firmname"].ToString();
                 firmactive[i] = dt.Rows[i]["active"].ToString();

@@ -104,7 +104,7 @@ public static class CommonDataAccess
         return ds;
     }
 
-    public static DataSet ExecuteDataSetCommand1(DataSet myDataSet, SqlCommand cmd, string DataSet_TableName)
+    public static DataSet ExecuteDataSetCommand(DataSet myDataSet, SqlCommand cmd, string DataSet_TableName)
     {
         try
         {

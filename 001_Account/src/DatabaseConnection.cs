@@ -115,9 +115,8 @@ using Dapper;
             DataBase.Open();
 
             SqlCommand Dcmd = new SqlCommand(Qstr, DataBase);
-            SqlDataReader Dr = null;
 
-            Dr = Dcmd.ExecuteReader();
+            SqlDataReader Dr = Dcmd.ExecuteReader();
             Dr.Read();
 
 
@@ -142,7 +141,6 @@ using Dapper;
 
             Dcmd = new SqlCommand(Qstr, DataBase);
             Dcmd.Parameters.AddWithValue("@prefix", (object)gFyPref ?? DBNull.Value);
-            Dr = null;
 
             Dr = Dcmd.ExecuteReader();
             Dr.Read();

@@ -1,6 +1,5 @@
 using Account.Helpers;
 using Account.Models;
-using sp_RefererSelect = EntityDataProjects.sp_RefererSelect_Result;
 using Dapper;
 using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
@@ -32,7 +31,7 @@ internal static class LabFunction
         p.Add("@userid", userid);
         p.Add("@filenames", filenames);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
       ("sp_patientFileUploadInsert", p);
     }
     /// <summary>
@@ -46,23 +45,23 @@ internal static class LabFunction
         // The filter shows only .jpg files. The saved name always ends in ".jpg" whatever the
         // source extension.
         open_file_dialog.Filter = "Jpeg (*.jpg)|*.jpg";
-       string directoryName1 = "";
+       string fileName = "";
 
     
         DialogResult openfiledialog_ret = open_file_dialog.ShowDialog();
         if (openfiledialog_ret == DialogResult.OK)
         {
-            directoryName1 = open_file_dialog.FileName;
+            fileName = open_file_dialog.FileName;
         
             string sourceFile = open_file_dialog.FileName;
             // Windows paths ignore case, so this and the path below name the same folder.
-            string destinationFile = @"C:\minenia\";
+            string destinationFolder = @"C:\minenia\";
 
                 //getting the full path of our file
                 string path = Path.Combine(@"C:\MINENIA\", save_filename+ ".jpg");
 
                 //creating a directory
-                DirectoryInfo di = Directory.CreateDirectory(destinationFile);
+                Directory.CreateDirectory(destinationFolder);
                 // overwrite is true, so saving again under the same name replaces the earlier
                 // image without a prompt.
                 File.Copy(sourceFile, path, true);
@@ -75,8 +74,8 @@ internal static class LabFunction
 
                 foreach (string s1 in files)
                 {
-                     directoryName1 = Path.GetFileName(s1);
-                   path = Path.Combine(destinationFile, directoryName1);
+                     fileName = Path.GetFileName(s1);
+                   path = Path.Combine(destinationFolder, fileName);
                     File.Copy(s1, path, true);
 
                 }
@@ -95,7 +94,7 @@ internal static class LabFunction
         p.Add("@userid", userid);
      
         p.Add("@grpid", grpid);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_Temp_labreportEntryInsert", p);
     }
     /// <summary>
@@ -111,7 +110,7 @@ internal static class LabFunction
             p.Add("@grpid", grpid);
             p.Add("@servid", servid);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_Temp_labreportEntryInsertNew", p);
     }
 
@@ -126,7 +125,7 @@ internal static class LabFunction
         p.Add("@userid", userid);
 
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_opdrecVerfiedUpdateById", p);
     }
 
@@ -139,7 +138,7 @@ internal static class LabFunction
         p.Add("@inv_no", inv_no);
         p.Add("@servid", servid);
         p.Add("@userid", userid);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_opdrecDoneUpdateById", p);
     }
     public static void sp_opdrecDoneUpdateByIdNew(string inv_no, string servid, string userid)
@@ -148,7 +147,7 @@ internal static class LabFunction
         p.Add("@inv_no", inv_no);
         p.Add("@servid", servid);
         p.Add("@userid", userid);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_opdrecDoneUpdateByIdNew", p);
     }
     /// <summary>
@@ -161,7 +160,7 @@ internal static class LabFunction
         p.Add("@inv_no", inv_no);
         p.Add("@userid", userid);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_opdrecDoneAllUpdateById", p);
     }
     public static void sp_opdrecDoneAllUpdateByIdNew(string inv_no, string userid)
@@ -170,7 +169,7 @@ internal static class LabFunction
         p.Add("@inv_no", inv_no);
         p.Add("@userid", userid);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_opdrecDoneAllUpdateByIdNew", p);
     }
     public static void sp_opdrecDoneAllUpdateById1(string inv_no, string userid, int grpid)
@@ -181,7 +180,7 @@ internal static class LabFunction
         p.Add("@grpid", grpid);
 
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_opdrecDoneAllUpdateById1", p);
     }
     public static void sp_opdrecDoneAllUpdateById1New(string inv_no, string userid, int grpid)
@@ -192,7 +191,7 @@ internal static class LabFunction
         p.Add("@grpid", grpid);
 
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_opdrecDoneAllUpdateById1New", p);
     }
     /// <summary>
@@ -205,7 +204,7 @@ internal static class LabFunction
         p.Add("@servid", servid);
         p.Add("@testnote", testnote);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_OpdrecTestNoteUpdate", p);
     }
     public static void sp_OpdrecTestNoteUpdateNew(string inv_no, string servid, string testnote,int userid)
@@ -215,7 +214,7 @@ internal static class LabFunction
             p.Add("@servid", servid);
             p.Add("@testnote", testnote);
         p.Add("@userid", userid);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_OpdrecTestNoteUpdateNew", p);
     }
     /// <summary>
@@ -229,7 +228,7 @@ internal static class LabFunction
         p.Add("@sn", sn);
         p.Add("@remarks", remarks);
         p.Add("@fieldname", fieldname);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_TestReqRemarksUpdate", p);
     }
     public static void sp_TestReqRemarksUpdateNew(string inv_no, string sn, string remarks, string fieldname,int userid)
@@ -240,7 +239,7 @@ internal static class LabFunction
             p.Add("@remarks", remarks);
             p.Add("@fieldname", fieldname);
             p.Add("@userid", userid);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_TestReqRemarksUpdateNew", p);
     }
     /// <summary>
@@ -253,7 +252,7 @@ internal static class LabFunction
         p.Add("@footer", footer);
      
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_OpdbillFootNoteUpdate", p);
     }
     /// <summary>
@@ -266,7 +265,7 @@ internal static class LabFunction
         p.Add("@footer", footer);
         p.Add("@userid", DatabaseConnection.gUserid);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_OpdbillFootNoteUpdateNew", p);
     }
     public static void sp_OpdrecReportedByUpdate(string inv_no, string userid, int forcely = 0)
@@ -279,7 +278,7 @@ internal static class LabFunction
         p.Add("@forcely", forcely);
 
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_OpdrecReportedByUpdate", p);
     }
     /// <summary>
@@ -297,7 +296,7 @@ internal static class LabFunction
         p.Add("@servid", servid);
         p.Add("@fieldname", fieldname);
    
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_TestReqQueryUpdate", p);
     }
     public static void sp_TestReqQueryUpdateNew(string result, string inv_no, string sn, string flag, string result_id, string servid, string fieldname,int userid)
@@ -311,7 +310,7 @@ internal static class LabFunction
             p.Add("@servid", servid);
             p.Add("@fieldname", fieldname);
         p.Add("@userid", userid);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_TestReqQueryUpdateNew", p);
     }
     public static void sp_TestReqQueryUpdate1(string result, string inv_no, string sn, string flag, string result_id, string servid, string fieldname)
@@ -328,7 +327,7 @@ internal static class LabFunction
          // finished from here.
          p.Add("@done", 0);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_TestReqQueryUpdate1", p);
     }
     public static void sp_TestReqQueryUpdate1New(string result, string inv_no, string sn, string flag, string result_id, string servid, string fieldname,int userid)
@@ -344,7 +343,7 @@ internal static class LabFunction
             // Same fixed done value of 0 as sp_TestReqQueryUpdate1, with the acting user added.
             p.Add("@done", 0);
         p.Add("@userid", userid);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
           ("sp_TestReqQueryUpdate1New", p);
     }
     /// <summary>
@@ -357,7 +356,7 @@ internal static class LabFunction
         p.Add("@userid", userid);
         p.Add("@inv_no", inv_no);
      
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_temp_testreqSampleCollectInsert", p);
     }
     /// <summary>
@@ -374,7 +373,7 @@ internal static class LabFunction
         p.Add("@sample_date", sample_date);
         p.Add("@userid", userid);
         
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_sample_collectionInsert", p);
     }
     /// <summary>
@@ -386,7 +385,7 @@ internal static class LabFunction
         p.Add("@userid", userid);
         p.Add("@sn", sn);
         p.Add("@selected", selected);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
         ("sp_temp_testreqSampleCollectUpdate", p);
     }
     /// <summary>
@@ -399,7 +398,7 @@ internal static class LabFunction
         p.Add("@userid", userid);
  
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_opdrecSampleCollectedUPdate", p);
     }
     /// <summary>
@@ -413,7 +412,7 @@ internal static class LabFunction
         p.Add("@tag", tag);
 
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_opdrecSampleCollectedReverseUPdate", p);
     }
     public static void sp_TestReqInsertLabdetailById(string sn, string inv_no, string hospid, string ddate)
@@ -423,7 +422,7 @@ internal static class LabFunction
         p.Add("@inv_no", inv_no);
         p.Add("@hospid", hospid);
         p.Add("@ddate", ddate);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_TestReqInsertLabdetailById", p);
     }
     public static void sp_service_format_testDirectInsertById(string inv_no, string servid, string sn)
@@ -432,7 +431,7 @@ internal static class LabFunction
         p.Add("@sn", sn);
         p.Add("@inv_no", inv_no);
         p.Add("@servid", servid);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_service_format_testDirectInsertById", p);
     }
     /// <summary>
@@ -443,7 +442,7 @@ internal static class LabFunction
     {
         var p = new DynamicParameters();
         p.Add("@servid", servid);
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_ServiceFormatDelete", p);
     }
     /// <summary>
@@ -461,7 +460,7 @@ internal static class LabFunction
         p.Add("@remarks", remarks);
         p.Add("@title", title);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_ServiceFormatInsert", p);
     }
     /// <summary>
@@ -472,7 +471,7 @@ internal static class LabFunction
         var p = new DynamicParameters();
         p.Add("@sn", sn);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_LabDetailDelete", p);
     }
     /// <summary>
@@ -508,7 +507,7 @@ internal static class LabFunction
         // from the struct must convert it first.
         p.Add("@child", child);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_LabDetailInsertUpdate", p);
     }
     /// <summary>
@@ -581,15 +580,14 @@ internal static class LabFunction
     /// </summary>
     public static IEnumerable sp_RefererSelect(string patho)
     {
-        var enumerable = DapperHelper
-                .QueryStoredProcedure<sp_RefererSelect>
+        return DapperHelper
+                .QueryStoredProcedure<EntityDataProjects.sp_RefererSelect_Result>
                 ("sp_RefererSelect",
                     new
                     {
                         patho = patho
                     }
                     ).ToList();
-        return enumerable;
     }
     public static DataTable sp_RefererUserlist(string userid)
     {
@@ -676,7 +674,7 @@ internal static class LabFunction
     /// </summary>
     public static IEnumerable sp_antibioticslistSelect(string inv_no, string servid)
     {
-        var enumerable = DapperHelper
+        return DapperHelper
                 .QueryStoredProcedure<object>
                 ("sp_antibioticslistSelect",
                     new
@@ -685,7 +683,6 @@ internal static class LabFunction
                         servid = servid
                     }
                     ).ToList();
-        return enumerable;
     }
     public static DataTable sp_refrence_range_labdetailSelect(string id)
     {
@@ -736,7 +733,7 @@ internal static class LabFunction
         var p = new DynamicParameters();
         p.Add("@userid", userid);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_OpdrecLabGroupTempDeleteById", p);
     }
 
@@ -749,7 +746,7 @@ internal static class LabFunction
         p.Add("@id", id);
     
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_refrence_range_labdetailDelete", p);
     }
     /// <summary>
@@ -766,7 +763,7 @@ internal static class LabFunction
         p.Add("@caption", caption);
         p.Add("@serial", serial);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_refrence_range_labdetailInsert", p);
     }
     /// <summary>
@@ -785,7 +782,7 @@ internal static class LabFunction
         p.Add("@caption", caption);
         p.Add("@serial", serial);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_refrence_range_detailInsert", p);
     }
     /// <summary>
@@ -799,7 +796,7 @@ internal static class LabFunction
         p.Add("@antibiotics", antibiotics);
         p.Add("@type", type);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_AntibioticsListInsert", p);
     }
     public static void sp_tempTestReqReportInsertByGrpid(string grpid,string userid)
@@ -808,7 +805,7 @@ internal static class LabFunction
             p.Add("@userid", userid);
             p.Add("@grpid", grpid);
  
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_tempTestReqReportInsertByGrpid", p);
     }
     /// <summary>
@@ -817,7 +814,7 @@ internal static class LabFunction
     /// </summary>
     public static List<sp_OpdrecLabSelectById_dt> sp_OpdrecLabSelectById(string inv_no, string grpid, int servid)
     {
-        var enumerable = DapperHelper
+        return DapperHelper
                 .QueryStoredProcedure<sp_OpdrecLabSelectById_dt>
                 ("sp_OpdrecLabSelectById", // pass SP name
                     new
@@ -827,7 +824,6 @@ internal static class LabFunction
                         servid = servid
                     }
                     ).ToList();
-        return enumerable;
     }
     public static DataTable sp_OpdrecSampleNo(string inv_no)
     {
@@ -852,7 +848,7 @@ internal static class LabFunction
     }
     public static IEnumerable sp_antibioticsSelect(string search)
     {
-        var enumerable = DapperHelper
+        return DapperHelper
                 .QueryStoredProcedure<object>
                 ("sp_antibioticsSelect",
                     new
@@ -861,7 +857,6 @@ internal static class LabFunction
                        
                     }
                     ).ToList();
-        return enumerable;
     }
     public static void sp_TestReqAllById(string inv_no, string userid)
     {
@@ -869,7 +864,7 @@ internal static class LabFunction
         p.Add("@userid", userid);
         p.Add("@inv_no", inv_no);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_TestReqAllById", p);
     }
     /// <summary>
@@ -882,7 +877,7 @@ internal static class LabFunction
  
         p.Add("@userid", userid);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_tempTestReqReportDelete", p);
     }
     public static void sp_tempTestReqReportInsert(string servid, string userid)
@@ -891,7 +886,7 @@ internal static class LabFunction
         p.Add("@servid", servid);
         p.Add("@userid", userid);
      
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_tempTestReqReportInsert", p);
     }
     public static void sp_service_format_testUpdateByFieldId(string remarks, string fieldname, string inv_no, string sn)
@@ -903,7 +898,7 @@ internal static class LabFunction
         p.Add("@inv_no", inv_no);
         p.Add("@sn", sn);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_service_format_testUpdateByFieldId", p);
     }
     /// <summary>
@@ -918,7 +913,7 @@ internal static class LabFunction
         p.Add("@sn", sn);
         p.Add("@userid", userid);
     
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_DeleteTestReqServiceFormatTestbyId", p);
     }
     public static void sp_ServiceFootNoteUpdate(string footnote, string method, string servid, string formatted, string lines, string source,bool imageupload,string machinname)
@@ -935,7 +930,7 @@ internal static class LabFunction
         p.Add("@imageupload", imageupload);
         p.Add("@machinename", machinname);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_ServiceFootNoteUpdate", p);
     }
     public static DataTable sp_temp_TestReqReportEntrySelect(int grpid, int servid)
@@ -970,7 +965,7 @@ internal static class LabFunction
     /// </summary>
     public static List<TestReqReportTempSelect> sp_temp_TestReqReportEntrySelectByUseridGrpid(int userid,int grpid)
     {
-        var enumerable = DapperHelper
+        return DapperHelper
                 .QueryStoredProcedure<TestReqReportTempSelect>
                 ("sp_temp_TestReqReportEntrySelectByUseridGrpid", // pass SP name
                     new
@@ -979,7 +974,6 @@ internal static class LabFunction
                         grpid = grpid
                     }
                     ).ToList();
-        return enumerable;
     }
     /// <summary>
     /// Runs through the reader path even though it is an update. Any rows the procedure selects are
@@ -997,13 +991,13 @@ internal static class LabFunction
 
         return CommonDataAccess.ExecuteReaderCommand(command);
     }
-    public static DataTable sp_opdrecPathologistUpdate(string pathologist, string inv_no, string fieldname,string userid)  
+    public static DataTable sp_opdrecPathologistUpdate(string pathologist_id, string inv_no, string fieldname,string userid)  
     {
         var command = CommonDataAccess.CreateDBCommand();
         command.CommandText = "sp_opdrecPathologistUpdate";
         command.CommandTimeout = 0;
 
-        command.Parameters.AddWithValue("@pathologist_id", pathologist);
+        command.Parameters.AddWithValue("@pathologist_id", pathologist_id);
         command.Parameters.AddWithValue("@inv_no", inv_no);
         command.Parameters.AddWithValue("@fieldname", fieldname);
         command.Parameters.AddWithValue("@userid", userid);
@@ -1021,12 +1015,12 @@ internal static class LabFunction
         p.Add("@fieldname", fieldname);
         p.Add("@userid", userid);
         p.Add("@grpid", grpid);
-          var res = DapperHelper.ExecuteStoredProcedure
+          DapperHelper.ExecuteStoredProcedure
               ("sp_opdrecPathologistUpdate1", p);
     }
     public static List< sp_userlist2refererById_dt> sp_userlist2refererById(int refid, int userid)
         {
-            var enumerable = DapperHelper
+            return DapperHelper
                 .QueryStoredProcedure<sp_userlist2refererById_dt> 
                 ("sp_userlist2refererById", // pass SP name
                     new
@@ -1035,7 +1029,6 @@ internal static class LabFunction
                         userid = userid,
                     }
                     ).ToList();
-        return enumerable;
     }
     public static DataTable sp_TestReqSelectQueryById(string inv_no, string servid)
     {
@@ -1304,7 +1297,7 @@ internal static class LabFunction
         p.Add("@final", final);
         p.Add("@userid", userid);
 
-        var res = DapperHelper.ExecuteStoredProcedure
+        DapperHelper.ExecuteStoredProcedure
             ("sp_OpdbillSampleCollectedByDate", p);
     }
     public static DataTable sp_temp_OpdbillSampleCollectedByDateSelect(string userid, string search,int er)
@@ -1369,8 +1362,7 @@ internal static class LabFunction
         {
             sqlCommand.Connection.Close();
         }
-        tblOpdbillById tblOpdbillById;
-        tblOpdbillById = new tblOpdbillById();
+        tblOpdbillById tblOpdbillById = new tblOpdbillById();
         if (dt.Rows.Count > 0)
         {
             // A missing column throws ArgumentException. A column that holds NULL arrives as
@@ -1414,8 +1406,7 @@ internal static class LabFunction
         {
             sqlCommand.Connection.Close();
         }
-        tblOpdbillById tblOpdbillById;
-        tblOpdbillById = new tblOpdbillById();
+        tblOpdbillById tblOpdbillById = new tblOpdbillById();
         if (dt.Rows.Count > 0)
         {
             tblOpdbillById.hospid = dt.Rows[0]["hospid"].ToString();
@@ -1435,7 +1426,7 @@ internal static class LabFunction
     /// </summary>
     public static IEnumerable sp_LabDetailSelectById(string sn)
     {
-        var enumerable = DapperHelper
+        return DapperHelper
                 .QueryStoredProcedure<LabFunction.LabDetail_dt>
                 ("sp_LabDetailSelectById", // pass SP name
                     new
@@ -1443,7 +1434,6 @@ internal static class LabFunction
                         sn = sn
                     }
                     ).ToList();
-        return enumerable;
     }
     /// <summary>
     /// Returns only the first row. When the procedure yields no row, every field is null, including
@@ -1468,8 +1458,7 @@ internal static class LabFunction
         {
             sqlCommand.Connection.Close();
         }
-        tblOpdBillBarcodeSelect tblOpdBillBarcodeSelect;
-        tblOpdBillBarcodeSelect = new tblOpdBillBarcodeSelect();
+        tblOpdBillBarcodeSelect tblOpdBillBarcodeSelect = new tblOpdBillBarcodeSelect();
         if (dt.Rows.Count > 0)
         {
             tblOpdBillBarcodeSelect.barcode = dt.Rows[0]["barcode"].ToString();
@@ -1517,8 +1506,7 @@ internal static class LabFunction
                 sqlCommand.Connection.Close();
             }
         }
-        tblOpdrec tblOpdrec;
-        tblOpdrec = new tblOpdrec();
+        tblOpdrec tblOpdrec = new tblOpdrec();
         if (dt.Rows.Count > 0)
         {
             tblOpdrec.testnote = dt.Rows[0]["testnote"].ToString();
@@ -1546,8 +1534,7 @@ internal static class LabFunction
         {
             sqlCommand.Connection.Close();
         }
-        tbltemp_TestReqReportEntryResultSumCheck tbltemp_TestReqReportEntryResultSumCheck;
-        tbltemp_TestReqReportEntryResultSumCheck = new tbltemp_TestReqReportEntryResultSumCheck();
+        tbltemp_TestReqReportEntryResultSumCheck tbltemp_TestReqReportEntryResultSumCheck = new tbltemp_TestReqReportEntryResultSumCheck();
         if (dt.Rows.Count > 0)
         {
             tbltemp_TestReqReportEntryResultSumCheck.result = dt.Rows[0]["result"].ToString();
@@ -1576,8 +1563,7 @@ internal static class LabFunction
         {
             sqlCommand.Connection.Close();
         }
-        tblCounterControl tblCounterControl;
-        tblCounterControl = new tblCounterControl();
+        tblCounterControl tblCounterControl = new tblCounterControl();
         if (dt.Rows.Count > 0)
         {
             tblCounterControl.firm = dt.Rows[0]["firm"].ToString();

@@ -169,15 +169,15 @@ Many function are used for various purporse
         //      second argument accepts the number of times repeatance for the character
         //Output:Concanated string to count the letter times to be displayed.
         #region "Returns the string with concated char for a number of times"
-        public static string stringofchar(string maxdoc, int nLen)
+        public static string stringofchar(string text, int nLen)
         {
-            string newnum = "";
+            string repeated = "";
             //String Concanation
             for (int i = 0; i < nLen; i++)
             {
-                newnum = newnum + maxdoc;
+                repeated = repeated + text;
             }
-            return newnum;
+            return repeated;
         }
         #endregion
         //Method Name:FirmValue
@@ -188,12 +188,10 @@ Many function are used for various purporse
         public static string firmvalue(int Firm)
         {
             string Qstr = "select * from firms where firm=" + Firm;
-            string result;
             SqlCommand Dcmd = new SqlCommand(Qstr, DatabaseConnection.DataBase);
-            SqlDataReader Dr = null;
-            Dr = Dcmd.ExecuteReader();
+            SqlDataReader Dr = Dcmd.ExecuteReader();
             Dr.Read();
-            result = (string)Dr["firmtype"];
+            string result = (string)Dr["firmtype"];
             Dr.Close();
             return result;
         }
@@ -202,16 +200,15 @@ Many function are used for various purporse
         #region "for managing invoice no. here compining prefix, firm type and salestype together"
         public static string NewInvoice(string gfypref, string gfirmtype, string Salestype, string tablename, string fieldname, string cWhere)
         {
-            string newnum;
             string autonum = "";
             SqlCommand Dcmd = DatabaseConnection.DataBase.CreateCommand();
             Dcmd.CommandType = CommandType.Text;
             if (Dcmd.Connection.State == ConnectionState.Closed)
                 Dcmd.Connection.Open();
-            newnum = "select isnull(max(" + fieldname + "),'') as newcode from " + tablename;
+            string Qstr = "select isnull(max(" + fieldname + "),'') as newcode from " + tablename;
             if(cWhere.Length>0)
-              newnum = newnum + " where " + cWhere;
-            Dcmd.CommandText = newnum;
+              Qstr = Qstr + " where " + cWhere;
+            Dcmd.CommandText = Qstr;
             SqlDataReader dr = Dcmd.ExecuteReader();
             DataTable dt = new DataTable();
             dt.Load(dr);
@@ -234,11 +231,9 @@ Many function are used for various purporse
         #region "Increment the numeric part of the document number."
         public static string newnum(string maxdoc)
         {
-            int lenth;
             string newnum = (Convert.ToInt32(maxdoc.Substring(4, 7)) + 1).ToString();
-            lenth = newnum.Length;
-            newnum = maxdoc.Substring(0, 4) + stringofchar("0", 7 - lenth) + newnum;
-            return newnum;
+            int lenth = newnum.Length;
+            return maxdoc.Substring(0, 4) + stringofchar("0", 7 - lenth) + newnum;
         }
         #endregion
         #endregion
@@ -263,9 +258,8 @@ Many function are used for various purporse
 
             int newnum;
             SqlCommand Dcmd = new SqlCommand(Qstr, DatabaseConnection.DataBase);
-            SqlDataReader Dr = null;
 
-            Dr = Dcmd.ExecuteReader();
+            SqlDataReader Dr = Dcmd.ExecuteReader();
             Dr.Read();
             try
             {
@@ -288,16 +282,14 @@ Many function are used for various purporse
             if (where.Length > 0)
             { Qstr = Qstr + " where " + where; }
 
-            int newnum;
             SqlCommand Dcmd = new SqlCommand(Qstr, DatabaseConnection.DataBase);
             Dcmd.Transaction = objTran;
             Dcmd.CommandType = CommandType.Text;
 
-            SqlDataReader Dr = null; 
-            Dr = Dcmd.ExecuteReader();
+            SqlDataReader Dr = Dcmd.ExecuteReader();
             Dr.Read();
             // MAX of no rows is NULL: the first number is 1, as in the overload above.
-            newnum = Dr["newcode"] == DBNull.Value ? 1 : (int)Dr["newcode"];
+            int newnum = Dr["newcode"] == DBNull.Value ? 1 : (int)Dr["newcode"];
             Dr.Close();
             return newnum;//
         }
@@ -314,14 +306,12 @@ Many function are used for various purporse
             if (DatabaseConnection.DataBase.State == ConnectionState.Closed)
                 DatabaseConnection.DataBase.Open();
 
-            string result;
             SqlCommand Dcmd = new SqlCommand(Qstr, DatabaseConnection.DataBase);
             Dcmd.Parameters.AddWithValue("@ad_date", ad_date.ToString("yyyy/MM/dd"));
-            SqlDataReader Dr = null;
 
-            Dr = Dcmd.ExecuteReader();
+            SqlDataReader Dr = Dcmd.ExecuteReader();
             Dr.Read();
-            result = (string)Dr["bs_date"];
+            string result = (string)Dr["bs_date"];
             Dr.Close();
             DatabaseConnection.DataBase.Close();
             return result;//
@@ -337,14 +327,12 @@ Many function are used for various purporse
             if (DatabaseConnection.DataBase.State == ConnectionState.Closed)
                 DatabaseConnection.DataBase.Open();
 
-            DateTime result;
             SqlCommand Dcmd = new SqlCommand(Qstr, DatabaseConnection.DataBase);
             Dcmd.Parameters.AddWithValue("@bs_date", (object)bs_date ?? DBNull.Value);
-            SqlDataReader Dr = null;
 
-            Dr = Dcmd.ExecuteReader();
+            SqlDataReader Dr = Dcmd.ExecuteReader();
             Dr.Read();
-            result = (DateTime)Dr["ad_date"];
+            DateTime result = (DateTime)Dr["ad_date"];
             Dr.Close();
             DatabaseConnection.DataBase.Close();
             return result;//
@@ -421,15 +409,14 @@ Many function are used for various purporse
         //	Output: string
         public static string NepMonth(DateTime cMonth)
         {
-            string result = MyFunction.ad2bs(cMonth).Substring(5, 2);
+            string serial = MyFunction.ad2bs(cMonth).Substring(5, 2);
             DatabaseConnection.DataBase.Open();
             string Qstr = "select MonthName from NepaliMonth where serial=@serial";
 
             SqlCommand Dcmd = new SqlCommand(Qstr, DatabaseConnection.DataBase);
-            Dcmd.Parameters.AddWithValue("@serial", result);
-            SqlDataReader Dr = null;
+            Dcmd.Parameters.AddWithValue("@serial", serial);
 
-            Dr = Dcmd.ExecuteReader();
+            SqlDataReader Dr = Dcmd.ExecuteReader();
             Dr.Read();
             string Months = (string)Dr["MonthName"];
             Dr.Close();
@@ -495,10 +482,9 @@ Many function are used for various purporse
         //This is itslef the twisted case in the program or the different with action in the program
         public static string ProperCase(string Word)
         {
-            string Lword;
             string newchar = "";
             string newWord = "";
-            Lword = Word.ToLower();
+            string Lword = Word.ToLower();
             for (int i = 0; i <= Lword.Length - 1; i += 1)
             {
                 if (i == 0)
@@ -609,8 +595,7 @@ Many function are used for various purporse
         public static void EmailSend(string to, string cc, string bcc, string subject, string attachmentfile)
         {//microsoft object model,  microsoft activex
             Microsoft.Office.Interop.Outlook.Application oApp = (Microsoft.Office.Interop.Outlook.Application)System.Activator.CreateInstance(System.Type.GetTypeFromCLSID(new Guid("0006F03A-0000-0000-C000-000000000046"))); 
-            Microsoft.Office.Interop.Outlook.MailItem oMsg = null;
-            oMsg = (Microsoft.Office.Interop.Outlook.MailItem)oApp.CreateItem(Microsoft.Office.Interop.Outlook.OlItemType.olMailItem);
+            Microsoft.Office.Interop.Outlook.MailItem oMsg = (Microsoft.Office.Interop.Outlook.MailItem)oApp.CreateItem(Microsoft.Office.Interop.Outlook.OlItemType.olMailItem);
 
             oMsg.Subject = subject;
             oMsg.To = to;
@@ -634,7 +619,6 @@ Many function are used for various purporse
             HttpWebResponse response = (HttpWebResponse)request.GetResponse();
 
             Stream resStream = response.GetResponseStream();
-            string tempString = null;
             int count = 0;
 
             do
@@ -642,8 +626,7 @@ Many function are used for various purporse
                 count = resStream.Read(buf, 0, buf.Length);
                 if (count != 0)
                 {
-                    tempString = Encoding.ASCII.GetString(buf, 0, count);
-                    responseString.Append(tempString);
+                    responseString.Append(Encoding.ASCII.GetString(buf, 0, count));
                 }
             }
             while (count > 0);
@@ -694,12 +677,10 @@ Many function are used for various purporse
 
                 System.Text.StringBuilder responseString = new System.Text.StringBuilder();
                 byte[] buf = new byte[1024];
-                String url = quary;
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(quary);
                 HttpWebResponse response = (HttpWebResponse)request.GetResponse();
 
                 Stream resStream = response.GetResponseStream();
-                string tempString = null;
                 int count = 0;
 
                 do
@@ -707,8 +688,7 @@ Many function are used for various purporse
                     count = resStream.Read(buf, 0, buf.Length);
                     if (count != 0)
                     {
-                        tempString = Encoding.ASCII.GetString(buf, 0, count);
-                        responseString.Append(tempString);
+                        responseString.Append(Encoding.ASCII.GetString(buf, 0, count));
                     }
                 } while (count > 0);
                 response.Close();
@@ -727,8 +707,7 @@ Many function are used for various purporse
                 data["to"] = to;
                 data["text"] = text;
                 var response = wc.UploadValues("http://api.sparrowsms.com/v2/sms/", "Post", data);
-                string responseInString = Encoding.Default.GetString(response);
-                return responseInString;
+                return Encoding.Default.GetString(response);
 
             }
         }
@@ -738,8 +717,7 @@ Many function are used for various purporse
         public static string GetBase64StringForImage(string imgPath)
         {
             byte[] imageBytes = System.IO.File.ReadAllBytes(imgPath);
-            string base64String = Convert.ToBase64String(imageBytes);
-            return base64String;
+            return Convert.ToBase64String(imageBytes);
         }
         public static Bitmap Base64StringToBitmap(string base64String)
         {

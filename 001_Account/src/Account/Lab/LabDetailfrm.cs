@@ -90,7 +90,7 @@ namespace Account.Lab
         private void btnnew_Click(object sender, EventArgs e)
         {
             clear();
-            txtserial.Text = AccountFunction.sp_MaxNum(servid).newcode;
+            txtserial.Text = AccountFunction.sp_MaxNumLabDetail(servid).newcode;
             txtparticular.Focus();
         }
 
