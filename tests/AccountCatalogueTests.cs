@@ -314,7 +314,7 @@ namespace Tests
             Assert.Equal(name, AcCodeSeekfrm.particular);
             Assert.Equal("True", AcCodeSeekfrm.bank);
             Assert.Equal("True", AcCodeSeekfrm.subledger);
-            Assert.Equal(name.Substring(5), AcCodeSeekfrm.code);
+            Assert.Equal(name.Substring(5), AcCodeSeekfrm.searchtext);
         }
 
         [Fact]

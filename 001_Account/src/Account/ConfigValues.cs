@@ -53,12 +53,10 @@ namespace Account
             {
                 // FirstOrDefault yields null when the procedure returns no rows, so reading .value
                 // throws and the catch turns a missing item into "".
-                string val = confiList.FirstOrDefault().value;
-                return val;
+                return confiList.FirstOrDefault().value;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string err = e.Message;
                 // Callers always get "" rather than null for a missing item, so they can compare
                 // without a null check. A null value column is still returned as null.
                 return "";
@@ -70,9 +68,9 @@ namespace Account
         /// </summary>
         public static void ConfigValue()
         {
-            // This result is never read, so the lookup only costs an extra round trip before the
-            // per-item reads below.
-            var confiList = DapperHelper.QueryStoredProcedure<config>("sp_ConfigItemSelect", new { item = "LABNOHOSPID" }).ToList();
+            // The result of this lookup is discarded, so it only costs an extra round trip before
+            // the per-item reads below.
+            DapperHelper.QueryStoredProcedure<config>("sp_ConfigItemSelect", new { item = "LABNOHOSPID" }).ToList();
             gLABNOHOSPID = sp_ConfigItemSelect("LABNOHOSPID");
             gLabNoAutoGen = sp_ConfigItemSelect("LABNO_AUTOGEN");
             gLABHEADERALWAYS = sp_ConfigItemSelect("LABHEADERALWAYS");

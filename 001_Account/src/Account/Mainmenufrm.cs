@@ -71,7 +71,6 @@ namespace Account
                 firm(firm26ToolStripMenuItem, 26);
 
 
-                string Day;
                 try
                 {
                     // The menu is shown here first; the ADVANCE_COMPILE switch below may hide it
@@ -80,10 +79,10 @@ namespace Account
                     // The date string is cut by fixed positions: year at 0-3, month at 5-6, day at
                     // 8-9, so it needs at least 10 characters. For example, "2080-04-15" gives
                     // month "04" and a label of the month name, then " 15, 2080".
-                    Day = MyFunction.ad2bs(DatabaseConnection.gDate);
-                    string month = Day.Substring(5, 2);
+                    string bsDate = MyFunction.ad2bs(DatabaseConnection.gDate);
+                    string month = bsDate.Substring(5, 2);
                     label3.Text =
-                    MyFunction.MonthInNepaliEng(Convert.ToInt32(month)) + " " + Day.Substring(8, 2) + ", " + Day.Substring(0, 4);
+                    MyFunction.MonthInNepaliEng(Convert.ToInt32(month)) + " " + bsDate.Substring(8, 2) + ", " + bsDate.Substring(0, 4);
                     // The name, venue, date and time labels become visible only after the date is
                     // built. If the conversion throws, they stay hidden.
                     lbl_firmname.Visible = true;
@@ -131,17 +130,15 @@ namespace Account
                     // Any failure in the block is shown to the user as the full exception text,
                     // and loading carries on with the steps below.
                     MessageBox.Show(ex.ToString());
-                    Day = "";
                 }
                 // This runs even when the block above failed, so the user name is always shown
                 // after a successful login.
                 toolStripStatusLabel1.Text = "User: " + DatabaseConnection.gUserName;
-                string compile_type;
 
                 // The value is compared case-sensitively against fixed names, one if after
                 // another. An unknown value leaves the menu as set above and the lab buttons
                 // hidden, as the designer sets them.
-                compile_type = MyFunction.configval("ADVANCE_COMPILE");
+                string compile_type = MyFunction.configval("ADVANCE_COMPILE");
                 // LAB mode uses the big buttons instead of the menu, so it hides the menu strip
                 // that was made visible above. Whether each button can be clicked still depends on
                 // the user rights set earlier.
@@ -569,7 +566,6 @@ namespace Account
 
         private void Mainmenufrm_Activated(object sender, EventArgs e)
         {
-            string a = "";
         }
 
         private void button1_Click_2(object sender, EventArgs e)

@@ -13,7 +13,7 @@ namespace Account.Account
 		/// overwrites them for every reader.
 		/// </summary>
 		public static int ac_code1 ;
-		public static string code ;
+		public static string searchtext ;
 		public static string particular ;
 		public static string bank;
 		public static string subledger;
@@ -62,22 +62,21 @@ namespace Account.Account
 		{
 		
 			// An empty grid with no current cell, or a code that is not an int, lands in the
-			// catch. The catch zeroes ac_code1 and blanks particular, code, bank and subledger.
+			// catch. The catch zeroes ac_code1 and blanks particular, searchtext, bank and subledger.
 			try 
 			{
-				ac_code1 = (int)dataGridView1.Rows[Convert.ToInt32(dataGridView1.CurrentCell.RowIndex.ToString())].Cells["ac_code"].Value ;
-				particular  =(string)dataGridView1.Rows[Convert.ToInt32(dataGridView1.CurrentCell.RowIndex.ToString())].Cells["particular"].Value ;
+				ac_code1 = (int)dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].Cells["ac_code"].Value ;
+				particular  =(string)dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].Cells["particular"].Value ;
 				AccountFunction.tblac_code ac = AccountFunction.sp_accodeselectById(ac_code1.ToString()) ;
 			  bank =	ac.bank;
 				subledger = ac.subledger;
-			  // Holds the typed search text, not the chosen row's account code.
-			  code = txtsearch.Text ;
+			  searchtext = txtsearch.Text ;
 			}
 			catch 
 			{
 				ac_code1 = 0;
 				particular ="";
-				code ="";
+				searchtext ="";
 				bank = "";
 				subledger = "";
 			

@@ -139,7 +139,7 @@ namespace Account.Account
         {
             AcCodeSeekfrm acc = new AcCodeSeekfrm();
             acc.ShowDialog();
-            if (AcCodeSeekfrm.code.Length > 0)
+            if (AcCodeSeekfrm.searchtext.Length > 0)
             {
                 txtac_code.Text = AcCodeSeekfrm.ac_code1.ToString();
                 txtparticular.Text = AcCodeSeekfrm.particular;
@@ -175,21 +175,21 @@ namespace Account.Account
             double cdtemp;
             try
             {
-                dbtemp = Convert.ToDouble(txtcredit.Text);
+                cdtemp = Convert.ToDouble(txtcredit.Text);
+            }
+            catch
+            {
+                cdtemp = 0;
+            }
+            try
+            {
+                dbtemp = 0;
             }
             catch
             {
                 dbtemp = 0;
             }
-            try
-            {
-                cdtemp = 0;
-            }
-            catch
-            {
-                cdtemp = 0;
-            }
-            if (dbtemp != 0 && cdtemp == 0)
+            if (cdtemp != 0 && dbtemp == 0)
             {
                 txtdebit.Text = "0.00";
                 txtdebit.SelectAll();
@@ -324,14 +324,14 @@ namespace Account.Account
                 DatabaseConnection.DataBase.Open();
                 String intype = DatabaseConnection.gfirmType;
 
-                String ac = this.cbofy.SelectedValue.ToString();
+                String fy = this.cbofy.SelectedValue.ToString();
                 if (mode == "Insert")
                 {
                     // In Insert mode the voucher number is drawn afresh at post time from jmaster
                     // for this fiscal year and voucher type, so the number shown in txtvr_no may
                     // differ from the one saved; in Edit mode vr_no keeps the value the caller set
                     // before opening the form.
-                    vr_no = MyFunction.NewInvoice(ac, intype, cbovr_type.Text, "jmaster", "vr_no", "  fy=" + MyFunction.FillQuoted(ac) + " and vr_type=" + MyFunction.FillQuoted(cbovr_type.Text));
+                    vr_no = MyFunction.NewInvoice(fy, intype, cbovr_type.Text, "jmaster", "vr_no", "  fy=" + MyFunction.FillQuoted(fy) + " and vr_type=" + MyFunction.FillQuoted(cbovr_type.Text));
                 }
                 // The number lookup uses its own open/close of the shared connection, before the
                 // transaction begins, so it is not part of the rollback.
@@ -405,13 +405,13 @@ namespace Account.Account
         private void cbofy_SelectedIndexChanged(object sender, EventArgs e)
         {
             DatabaseConnection.AccountFiscalDate(cbofy.SelectedValue.ToString());
-            vrtype();
+            showNextVrNo();
         }
         /// <summary>
         /// Shows the next number for the selected fiscal year and voucher type; this number is only
         /// displayed, and posting draws its own.
         /// </summary>
-        private void vrtype()
+        private void showNextVrNo()
         {
             DatabaseConnection.DataBase.Open();
             String fy = this.cbofy.SelectedValue.ToString();
@@ -421,7 +421,7 @@ namespace Account.Account
         }
         private void cbovr_type_SelectedIndexChanged(object sender, EventArgs e)
         {
-            vrtype();
+            showNextVrNo();
         }
         private void dt_date_Leave(object sender, EventArgs e)
         {
@@ -455,7 +455,7 @@ namespace Account.Account
         {
             if (this.dataGridView1.CurrentCell == null) return;
             // The cast to int fails if the sn cell value is not a boxed int.
-            int sn = (int)this.dataGridView1.Rows[Convert.ToInt32(this.dataGridView1.CurrentCell.RowIndex.ToString())].Cells["sn"].Value;
+            int sn = (int)this.dataGridView1.Rows[this.dataGridView1.CurrentCell.RowIndex].Cells["sn"].Value;
             if (e.KeyData == Keys.Delete)
             {
                 AccountFunction.sp_temp_voucherEntryDeleteById(sn.ToString());

@@ -1,6 +1,5 @@
 using EntityDataProjects;
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -92,33 +91,32 @@ namespace Account.Account
         {
             if (userid > 0)
             {
-                List<sp_UserlistSelect_Result> userlist = EntityDataProjects.AccountFunction.sp_UserlistSelect("");
-                sp_UserlistSelect_Result list = userlist.Where(o => o.userid == userid).FirstOrDefault();
+                sp_UserlistSelect_Result user = EntityDataProjects.AccountFunction.sp_UserlistSelect("").Where(o => o.userid == userid).FirstOrDefault();
 
-                txtuserid.Text = list.userid.ToString();
-                txtloginid.Text = list.loginid;
-                txtusername.Text = list.username;
-                txtpassword.Text = MainFunctions.decode(MainFunctions.decodeasc(list.password), 254);
-                txtverify.Text = MainFunctions.decode(MainFunctions.decodeasc(list.password), 254);
-                txtpharma_disc.Text = list.UserPharmaDisc.ToString();
-                txtopd_disc.Text = list.opddisc.ToString();
-                cbostatus.Text = list.STATUS;
-                chkdiscount.Checked = list.discount ?? false;
-                chkc_price.Checked = list.C_PRICE ?? false;
-                chksupervisor.Checked = list.supervisor ?? false;
-                chkblockly.Checked = list.blocklastyr ?? false;
-                chkopdcredit.Checked = list.opdcredit ?? false;
-                chkipdcredit.Checked = Convert.ToBoolean((object)list.ipdcredit);
-                chkgencredit.Checked = Convert.ToBoolean((object)list.gencredit);
-                chkreturn.Checked = Convert.ToBoolean((object)list.salreturn);
-                chkopensales.Checked = Convert.ToBoolean((object)list.opensales);
-                chkinv_return.Checked = Convert.ToBoolean((object)list.user_inv_return);
-                chkrefund.Checked = Convert.ToBoolean((object)list.refund);
-                chksample.Checked = list.sample_collection ?? false;
-                chkresult.Checked = list.testresult ?? false;
-                chkverify.Checked = list.verify ?? false;
-                chkreport.Checked = list.report ?? false; 
-                chksetup.Checked = list.setup ?? false;
+                txtuserid.Text = user.userid.ToString();
+                txtloginid.Text = user.loginid;
+                txtusername.Text = user.username;
+                txtpassword.Text = MainFunctions.decode(MainFunctions.decodeasc(user.password), 254);
+                txtverify.Text = MainFunctions.decode(MainFunctions.decodeasc(user.password), 254);
+                txtpharma_disc.Text = user.UserPharmaDisc.ToString();
+                txtopd_disc.Text = user.opddisc.ToString();
+                cbostatus.Text = user.STATUS;
+                chkdiscount.Checked = user.discount ?? false;
+                chkc_price.Checked = user.C_PRICE ?? false;
+                chksupervisor.Checked = user.supervisor ?? false;
+                chkblockly.Checked = user.blocklastyr ?? false;
+                chkopdcredit.Checked = user.opdcredit ?? false;
+                chkipdcredit.Checked = Convert.ToBoolean(user.ipdcredit);
+                chkgencredit.Checked = Convert.ToBoolean(user.gencredit);
+                chkreturn.Checked = Convert.ToBoolean(user.salreturn);
+                chkopensales.Checked = Convert.ToBoolean(user.opensales);
+                chkinv_return.Checked = Convert.ToBoolean(user.user_inv_return);
+                chkrefund.Checked = Convert.ToBoolean(user.refund);
+                chksample.Checked = user.sample_collection ?? false;
+                chkresult.Checked = user.testresult ?? false;
+                chkverify.Checked = user.verify ?? false;
+                chkreport.Checked = user.report ?? false; 
+                chksetup.Checked = user.setup ?? false;
 
                 if (mode == "Edit")
                 {

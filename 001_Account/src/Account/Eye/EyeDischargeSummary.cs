@@ -32,7 +32,7 @@ namespace Account.Eye
             txtpname.Text = IpdSeekfrm.pname1;
             txtaddress.Text = IpdSeekfrm.address1;
             txtsex.Text = IpdSeekfrm.sex1;
-            txtage.Text = Convert.ToString(IpdSeekfrm.age);
+            txtage.Text = IpdSeekfrm.age;
             txtoperate_eye.Text = IpdSeekfrm.eye;
             txttype_of_surgery.Text = IpdSeekfrm.surgery_name;
             txtpname.Focus();

@@ -27,7 +27,7 @@ namespace Account.Eye
             txtaddress.Text = IpdSeekfrm.address1;
             txtsex.Text = IpdSeekfrm.sex1 ;
             txthospid.Text = IpdSeekfrm.hospid1.ToString();
-            txtage.Text = IpdSeekfrm.age.ToString();
+            txtage.Text = IpdSeekfrm.age;
             txtpf.Text = IpdSeekfrm.pf;
             txteye.Text = IpdSeekfrm.eye;
             txtsurgery.Text = IpdSeekfrm.surgery_name;
@@ -36,7 +36,6 @@ namespace Account.Eye
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string trnno;
             if (txtipdno.Text == "")
             {
                 MessageBox.Show("Select Patient", "Eye Follow Up");
@@ -46,7 +45,7 @@ namespace Account.Eye
             // The follow-up number is taken before the confirmation prompt, using the "FL" prefix
             // and scoped to the current firm and fiscal year in eye_followup; answering No leaves
             // it unused.
-            trnno = MyFunction.NewInvoice(DatabaseConnection.gFyPref, DatabaseConnection.gfirmType, "FL", "eye_followup", "sn",
+            string trnno = MyFunction.NewInvoice(DatabaseConnection.gFyPref, DatabaseConnection.gfirmType, "FL", "eye_followup", "sn",
                  "firm=" + MyFunction.FillQuoted(DatabaseConnection.gfirmCode.ToString()) + " and fy=" + MyFunction.FillQuoted(DatabaseConnection.gFyPref));
 
 
@@ -69,14 +68,13 @@ namespace Account.Eye
 
 
             MessageBox.Show("Save Sucessfully");
-            string tono = trnno;
 
             
             // The report is opened with the new follow-up number, so it shows only the record just
             // saved.
             ReportTools.CrystalReportGenerate(DatabaseConnection.gFirmName, DatabaseConnection.gAddress,
                                                      "EYEREPORT", "0", "", "", "", MyFunction.ad2bs(DatabaseConnection.gDate),
-                                                     DatabaseConnection.gfirmCode.ToString(), tono, "CRYSTAL", "", "Preview");
+                                                     DatabaseConnection.gfirmCode.ToString(), trnno, "CRYSTAL", "", "Preview");
 
             // Refresh runs before clearing, and neither clears the temporary surgery rows or the
             // vision combos; only the load handler deletes those rows.
@@ -120,35 +118,35 @@ namespace Account.Eye
             cboicd_code.DataSource = EyeFunction.icdcodeSelect();
             cboicd_code.ValueMember = "icdcode";
             cboicd_code.DisplayMember = "icdcode";
-            var sst = EyeFunction.LensStatusSelect("", "");
-            cboPresenting_vision_R.DataSource = (from o in sst where o.detail_type == "vision" && o.right_left == "right" select o).ToList();
+            var lensStatus = EyeFunction.LensStatusSelect("", "");
+            cboPresenting_vision_R.DataSource = (from o in lensStatus where o.detail_type == "vision" && o.right_left == "right" select o).ToList();
             cboPresenting_vision_R.DisplayMember = "detail";
             cboPresenting_vision_R.ValueMember = "sn";
 
-            cbopresenting_vision_L.DataSource = (from o in sst where o.detail_type == "vision" && o.right_left == "left" select o).ToList();
+            cbopresenting_vision_L.DataSource = (from o in lensStatus where o.detail_type == "vision" && o.right_left == "left" select o).ToList();
             cbopresenting_vision_L.DisplayMember = "detail";
             cbopresenting_vision_L.ValueMember = "sn";
 
-            cboph_r.DataSource = (from o in sst where o.detail_type == "ph" && o.right_left == "right" select o).ToList();
+            cboph_r.DataSource = (from o in lensStatus where o.detail_type == "ph" && o.right_left == "right" select o).ToList();
             cboph_r.DisplayMember = "detail";
             cboph_r.ValueMember = "sn";
 
-            cboph_l.DataSource = (from o in sst where o.detail_type == "ph" && o.right_left == "left" select o).ToList();
+            cboph_l.DataSource = (from o in lensStatus where o.detail_type == "ph" && o.right_left == "left" select o).ToList();
             cboph_l.DisplayMember = "detail";
             cboph_l.ValueMember = "sn";
 
             // The best-corrected lists are filled from the same "ph" rows as the pinhole lists;
             // each call to ToList gives the combo its own list, so selections do not move
             // together.
-            cbobest_corrected_va_r.DataSource = (from o in sst where o.detail_type == "ph" && o.right_left == "right" select o).ToList();
+            cbobest_corrected_va_r.DataSource = (from o in lensStatus where o.detail_type == "ph" && o.right_left == "right" select o).ToList();
             cbobest_corrected_va_r.DisplayMember = "detail";
             cbobest_corrected_va_r.ValueMember = "sn";
 
-            cbobest_corrected_va_l.DataSource = (from o in sst where o.detail_type == "ph" && o.right_left == "left" select o).ToList();
+            cbobest_corrected_va_l.DataSource = (from o in lensStatus where o.detail_type == "ph" && o.right_left == "left" select o).ToList();
             cbobest_corrected_va_l.DisplayMember = "detail";
             cbobest_corrected_va_l.ValueMember = "sn";
 
-            cboeye.DataSource = (from o in sst where o.detail_type == "eye" && o.right_left == "right" select o).ToList();
+            cboeye.DataSource = (from o in lensStatus where o.detail_type == "eye" && o.right_left == "right" select o).ToList();
             cboeye.DisplayMember = "detail";
             cboeye.ValueMember = "sn";
         }
@@ -192,7 +190,7 @@ namespace Account.Eye
 
             // Reads the hidden "id" column of the current row; the cast needs the bound value to
             // be a boxed int.
-            int lid = (int)dataGridView1.Rows[Convert.ToInt32(dataGridView1.CurrentCell.RowIndex.ToString())].Cells["id"].Value;
+            int lid = (int)dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].Cells["id"].Value;
             EyeFunction.temp_eye_followup_detailDelete(DatabaseConnection.gUserid, lid);
             refreshqry();
 

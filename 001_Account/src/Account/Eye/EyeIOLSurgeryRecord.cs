@@ -32,8 +32,8 @@ namespace Account.Eye
             // is inserted, and the same number comes back on the next attempt only if NewInvoice
             // derives it from the rows already stored.
             string vno = MyFunction.NewInvoice(DatabaseConnection.gFyPref, DatabaseConnection.gfirmType, "SR", "eyeIOLSurgeryRecord", "sn", "firm=" + MyFunction.FillQuoted(DatabaseConnection.gfirmCode.ToString()) + " and fy=" + MyFunction.FillQuoted(DatabaseConnection.gFyPref));
-            DialogResult ds = MessageBox.Show("All Information Correct", "IOL Surgery Record", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
-            if (ds == DialogResult.No)
+            DialogResult result = MessageBox.Show("All Information Correct", "IOL Surgery Record", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+            if (result == DialogResult.No)
             {
                 return;
             }
@@ -46,13 +46,11 @@ namespace Account.Eye
                 txtcomplication.Text, txtanesthesia_type.Text, txtsurgeon.Text, txttheater.Text);
             MessageBox.Show("Save Sucessfully");
 
-            string voucherno = vno;
-
              // The report is keyed by firm code and the serial just saved, so it has to run after
              // the insert. Its date header is the session date converted with ad2bs, not the
              // operation date.
              ReportTools.CrystalReportGenerate(DatabaseConnection.gFirmName, DatabaseConnection.gAddress, "EYEREPORT", "1", "", "", "", MyFunction.ad2bs(DatabaseConnection.gDate),
-                    DatabaseConnection.gfirmCode.ToString(), voucherno, "CRYSTAL", "", "Preview");
+                    DatabaseConnection.gfirmCode.ToString(), vno, "CRYSTAL", "", "Preview");
             // Combo selections, radio buttons and the date are not reset, so the next record
             // starts with the previous choices.
             clearText();
@@ -73,7 +71,7 @@ namespace Account.Eye
             txtaddress.Text = IpdSeekfrm.address1;
             txtsex.Text = IpdSeekfrm.sex1;
             txthospid.Text = IpdSeekfrm.hospid1.ToString();
-            txtage.Text = IpdSeekfrm.age.ToString();
+            txtage.Text = IpdSeekfrm.age;
             txtpf.Text = IpdSeekfrm.pf;
             txteye.Text = IpdSeekfrm.eye;
             txtsurgery.Text = IpdSeekfrm.surgery_name;

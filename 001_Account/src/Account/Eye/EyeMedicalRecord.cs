@@ -58,7 +58,7 @@ namespace Account.Eye
             txtaddress.Text = IpdSeekfrm.address1;
             txtsex.Text = IpdSeekfrm.sex1;
             txthospid.Text = IpdSeekfrm.hospid1.ToString();
-            txtage.Text = Convert.ToString(IpdSeekfrm.age);
+            txtage.Text = IpdSeekfrm.age;
             txtpf.Text = IpdSeekfrm.pf;
             txtpname.Focus();
         }

@@ -36,7 +36,7 @@ namespace Account.Eye
             txtaddress.Text = IpdSeekfrm.address1;
             txtsex.Text = IpdSeekfrm.sex1;
             txthospid.Text = IpdSeekfrm.hospid1.ToString();
-            txtage.Text = Convert.ToString(IpdSeekfrm.age);
+            txtage.Text = IpdSeekfrm.age;
             txteye.Text = IpdSeekfrm.eye;
             txtsurgery.Text = IpdSeekfrm.surgery_name;
             txtpname.Focus();

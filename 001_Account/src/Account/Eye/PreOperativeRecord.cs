@@ -123,7 +123,7 @@ namespace Account.Eye
             txtaddress.Text = Hospital.IpdSeekfrm.address1;
             txtsex.Text = Hospital.IpdSeekfrm.sex1;
             txthospid.Text = Hospital.IpdSeekfrm.hospid1.ToString();
-            txtage.Text = Hospital.IpdSeekfrm.age.ToString();
+            txtage.Text = Hospital.IpdSeekfrm.age;
             cbopaytype.Text = Hospital.IpdSeekfrm.pf;
             txteye.Text = Hospital.IpdSeekfrm.eye;
             txtsurgery.Text = Hospital.IpdSeekfrm.surgery_name;
@@ -144,10 +144,9 @@ namespace Account.Eye
             // so answering No discards it without saving.
             string vno = MyFunction.NewInvoice(DatabaseConnection.gFyPref, DatabaseConnection.gfirmType, "PO", "preOperativeRecord", "sn", "firm=" + MyFunction.FillQuoted(DatabaseConnection.gfirmCode.ToString()) + " and fy=" + MyFunction.FillQuoted(DatabaseConnection.gFyPref) + "");
 
-            DialogResult MsgBoxResult; //Declaring Variable for Result.                                                                                                                                 
             // Button2 (No) is the default, so pressing Enter on the prompt cancels rather than
             // saves.
-            MsgBoxResult = MessageBox.Show("All Information Correct", "Pre Operative Record", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);//The Question.                                                                                                                                                                    
+            DialogResult MsgBoxResult = MessageBox.Show("All Information Correct", "Pre Operative Record", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);//The Question.                                                                                                                                                                    
             if (MsgBoxResult == DialogResult.No)
             {
                 return;
@@ -201,11 +200,9 @@ namespace Account.Eye
 
             // The report is filtered by this serial number, so it shows only the record just
             // inserted.
-            string v_For = vno;
-
             ReportTools.CrystalReportGenerate(DatabaseConnection.gFirmName, DatabaseConnection.gAddress, "EYEREPORT", "4",
                 "", "", "", MyFunction.ad2bs(DatabaseConnection.gDate),
-                DatabaseConnection.gfirmCode.ToString(), v_For, "CRYSTAL", "", "Preview");
+                DatabaseConnection.gfirmCode.ToString(), vno, "CRYSTAL", "", "Preview");
             // Reloading rebinds every drop-down and resets the date to the session date. clearText
             // runs afterwards so it can select the first U. Sugar entry of the freshly bound list.
             PreOperativeRecord_Load(sender,e);

@@ -23,8 +23,7 @@ namespace Account.Hospital
 
         private void refreshqry()
         {
-            var members = DapperHelper.QueryStoredProcedure<Models.member>("sp_memberselect", new { pname = textBox1.Text });
-            dataGridView1.DataSource = members;
+            dataGridView1.DataSource = DapperHelper.QueryStoredProcedure<Models.member>("sp_memberselect", new { pname = textBox1.Text });
         }
 
         private void textBox1_KeyUp(object sender, KeyEventArgs e)
@@ -38,8 +37,8 @@ namespace Account.Hospital
             // a choice, otherwise the static fields keep the values from an earlier search.
             if (dataGridView1.CurrentCell == null || DialogResult != DialogResult.OK)
                 return;
-            hospid1 = (int)dataGridView1.Rows[Convert.ToInt32(dataGridView1.CurrentCell.RowIndex.ToString())].Cells["hospid"].Value;
-            pname1 = (string)dataGridView1.Rows[Convert.ToInt32(dataGridView1.CurrentCell.RowIndex.ToString())].Cells["pname"].Value;
+            hospid1 = (int)dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].Cells["hospid"].Value;
+            pname1 = (string)dataGridView1.Rows[dataGridView1.CurrentCell.RowIndex].Cells["pname"].Value;
         }
 
         private void dataGridView1_DoubleClick(object sender, EventArgs e)
