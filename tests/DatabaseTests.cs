@@ -129,8 +129,8 @@ namespace Tests
             Assert.Equal("[L\\C\\N\\E\\F", ean.AddOn("12345"));
             Assert.Equal("[K\\K\\A\\A\\A", ean.AddOn("00000"));
             Assert.Equal("", ean.AddOn("1a"));
-            Assert.NotEqual("", ean.ConvertEAN8("123"));
-            Assert.Equal(ean.EAN13("123000000000"), ean.ConvertEAN8("123"));
+            Assert.NotEqual("", ean.ConvertEAN13("123"));
+            Assert.Equal(ean.EAN13("123000000000"), ean.ConvertEAN13("123"));
         }
 
         static string GroupName(int code)

@@ -42,8 +42,8 @@ class Program
         }
     }
 
-    // UploadFromApi.UploadFileAsync: POST /api/UploadFiles?inv_no=..&ddate=..&pname=..&hospid=.., multipart part "postedFile";
-    // UploadFromApi.Upload1 (host type PHP): POST /api-file-upload.php?.., part "sendimage". The file part's file name names the file.
+    // UploadFromApi.UploadFile: POST /api/UploadFiles?inv_no=..&ddate=..&pname=..&hospid=.., multipart part "postedFile";
+    // UploadFromApi.UploadFileBytes (host type PHP): POST /api-file-upload.php?.., part "sendimage". The file part's file name names the file.
     static int Handle(HttpListenerRequest req, string folder)
     {
         string path = req.Url.AbsolutePath;

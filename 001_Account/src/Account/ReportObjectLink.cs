@@ -42,8 +42,7 @@ namespace Account
             cmd.CommandText = "sp_Config";
             cmd.Connection = conn2;
             cmd.Parameters.AddWithValue("@item", item);
-            System.Data.SqlClient.SqlDataReader rdr = null;
-            rdr = cmd.ExecuteReader();
+            System.Data.SqlClient.SqlDataReader rdr = cmd.ExecuteReader();
             rdr.Read();
             string val = (string)rdr["value"];
             rdr.Close();
@@ -223,11 +222,9 @@ namespace Account
             }
             if (report == "VOUCHER")
             {
-                // The amount in words comes from the journal sum for INV_NO, not from ds. Fcdebit
-                // is read but not printed.
+                // The amount in words comes from the journal sum for INV_NO, not from ds.
                 AccountFunction.tbljbookSumId SumId = AccountFunction.sp_jbookSumById(INV_NO);
                 Double dramount = Convert.ToDouble(SumId.debit);
-                String Fcdebit = SumId.fc_debit;
                 String TotalAmt = AccountFunction.Inwords(dramount);
                 global::Account.AccountReports.voucher_rpt rpt = new AccountReports.voucher_rpt();
                 rpt.SetDataSource(ds.Tables["sp_jbookselectbyid"]);
@@ -408,10 +405,8 @@ namespace Account
                 catch { sampleno = ""; }
 
                 CrystalDecisions.CrystalReports.Engine.TextObject BarcodeObj = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["lbl_barcode"];
-                Code128 barcode2 = new Code128();
-                // The barcode text is built with the Code 39 converter, while the barcode2
-                // instance above is never used. The label only scans if the report font matches
-                // this encoding.
+                // The barcode text is built with the Code 39 converter. The label only scans if the
+                // report font matches this encoding.
                 BarcodeObj.Text = BarCode.BarcodeConverter39.StringToBarcode(sampleno);
                 CrystalDecisions.CrystalReports.Engine.TextObject textSampleNo = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["lbl_sampleno"];
                 try
@@ -504,7 +499,7 @@ namespace Account
                     CrystalDecisions.CrystalReports.Engine.FieldObject FldObj = (CrystalDecisions.CrystalReports.Engine.FieldObject)rpt.ReportDefinition.Sections[0].ReportObjects["consultant1"];
                     FldObj.ObjectFormat.EnableSuppress = true;
                     CrystalDecisions.CrystalReports.Engine.TextObject FldObjOpdConsultant = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["Text17"];
-                    FldObjOpdConsultant.ObjectFormat.EnableSuppress = true; ;
+                    FldObjOpdConsultant.ObjectFormat.EnableSuppress = true;
                     CrystalDecisions.CrystalReports.Engine.TextObject FldObjOpdConsultant1 = (CrystalDecisions.CrystalReports.Engine.TextObject)rpt.ReportDefinition.Sections[0].ReportObjects["Text16"];
                     FldObjOpdConsultant1.ObjectFormat.EnableSuppress = true;
 
@@ -538,7 +533,7 @@ namespace Account
             {
                 // The result of this call is not used. The label data comes from ds, choosing the
                 // single-sample table when gBarCodeSampleSingle is "YES".
-                LabFunction.tblOpdBillBarcodeSelect sampledt = LabFunction.sp_OpdBillBarcodeSelect(INV_NO, BDATE, INIT);
+                LabFunction.sp_OpdBillBarcodeSelect(INV_NO, BDATE, INIT);
                 global::Account.LabReport.LabBarcode_rpt rpt = new LabReport.LabBarcode_rpt();
                 if (ConfigValues.gBarCodeSampleSingle == "YES")
                 {
@@ -553,8 +548,7 @@ namespace Account
 
                 // The barcode-label branch encodes CAPTION with the Code 128 converter. The sample
                 // number fetched just above is not used for the label text.
-                String barCoded2 = BarCode.BarcodeConverter128.StringToBarcode(CAPTION);
-                textObj1.Text = barCoded2;
+                textObj1.Text = BarCode.BarcodeConverter128.StringToBarcode(CAPTION);
                 // ADDRESS carries a flag here rather than an address. The text "True" starts each
                 // group on a new page.
                 if (ADDRESS == "True")
@@ -624,8 +618,7 @@ namespace Account
             }
             if (report == "EYEDISCHARGESUMMARY")
             {
-                CrystalDecisions.CrystalReports.Engine.ReportDocument rpt = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
-                rpt = new global::Account.EyeReport.EyeDischargeSummary();
+                CrystalDecisions.CrystalReports.Engine.ReportDocument rpt = new global::Account.EyeReport.EyeDischargeSummary();
                 // INIT and FINAL must be parseable dates here, or Convert throws.
                 var ds1 = EntityDataProjects.EyeFunction.EyeDischargesummarySelect(INV_NO, Convert.ToDateTime(INIT), Convert.ToDateTime(FINAL));
                 rpt.SetDataSource(ds1.ToList());

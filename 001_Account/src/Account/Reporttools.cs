@@ -226,7 +226,6 @@ namespace Account
             {
                 try
                 {
-                    ExportOptions exportOptions;
                     DiskFileDestinationOptions diskFileDestinationOptions = new DiskFileDestinationOptions();
                     PdfRtfWordFormatOptions PDFPageSetup = new PdfRtfWordFormatOptions();
                     // The file name is built from INV_NO alone, so two exports with the same
@@ -234,7 +233,7 @@ namespace Account
                     diskFileDestinationOptions.DiskFileName = "c:\\minenia\\" + INV_NO + ".pdf";
                     // Export works on the document prepared by ReportObjectLinkSetup, so that
                     // setup must have run first.
-                    exportOptions = ReportObjectLink.CrystalRerportDocument.ExportOptions;
+                    ExportOptions exportOptions = ReportObjectLink.CrystalRerportDocument.ExportOptions;
                     exportOptions.ExportDestinationType = ExportDestinationType.DiskFile;
                     exportOptions.ExportFormatType = ExportFormatType.PortableDocFormat;
                     exportOptions.DestinationOptions = diskFileDestinationOptions;
@@ -306,7 +305,6 @@ namespace Account
             if (OUTPUT == "APICALL") {
                 try
                 {
-                    ExportOptions exportOptions;
                     DiskFileDestinationOptions diskFileDestinationOptions = new DiskFileDestinationOptions();
                     PdfRtfWordFormatOptions PDFPageSetup = new PdfRtfWordFormatOptions();
                     if (REPORT == "LABREPORTTEST")
@@ -318,7 +316,7 @@ namespace Account
                     else {
                         diskFileDestinationOptions.DiskFileName = "c:\\minenia\\" + INV_NO + ".pdf";
                     }
-                    exportOptions = ReportObjectLink.CrystalRerportDocument.ExportOptions;
+                    ExportOptions exportOptions = ReportObjectLink.CrystalRerportDocument.ExportOptions;
                     exportOptions.ExportDestinationType = ExportDestinationType.DiskFile;
                     exportOptions.ExportFormatType = ExportFormatType.PortableDocFormat;
                     exportOptions.DestinationOptions = diskFileDestinationOptions;
@@ -334,26 +332,25 @@ namespace Account
                 string hosttype = "";
                 string url = DatabaseConnection.gHOSTING_API;
 
-                OnlineLabReport mcs;
                 // Dapper maps these property names to the procedure parameters @INV_NO and @INIT.
                 var onlineparams = new { INV_NO, INIT };
-                // The URLs below read mcs, so the procedure must return a row for this INV_NO and
-                // INIT.
-                mcs = DapperHelper.QueryStoredProcedure<OnlineLabReport>("sp_Online_LabReportSelect", onlineparams).FirstOrDefault();
+                // The URLs below read patient, so the procedure must return a row for this INV_NO
+                // and INIT.
+                OnlineLabReport patient = DapperHelper.QueryStoredProcedure<OnlineLabReport>("sp_Online_LabReportSelect", onlineparams).FirstOrDefault();
 
                 if (hosttype == "PHP")
                 {
                     UploadFromApi objUpload = new UploadFromApi();
-                    objUpload.Upload1(url + "/api-file-upload.php?inv_no=" + mcs.inv_no + "&ddate=" + mcs.ddate.ToShortDateString() + "&pname=" + WebUtility.UrlEncode(mcs.pname) +
-                      "&address=" + WebUtility.UrlEncode(mcs.address) + "&telephone=" + WebUtility.UrlEncode(mcs.telephone) + "&sex=" + WebUtility.UrlEncode(mcs.sex) + "&age=" + WebUtility.UrlEncode(mcs.age) + "&download=0&hospid=" + mcs.hospid
+                    objUpload.UploadFileBytes(url + "/api-file-upload.php?inv_no=" + patient.inv_no + "&ddate=" + patient.ddate.ToShortDateString() + "&pname=" + WebUtility.UrlEncode(patient.pname) +
+                      "&address=" + WebUtility.UrlEncode(patient.address) + "&telephone=" + WebUtility.UrlEncode(patient.telephone) + "&sex=" + WebUtility.UrlEncode(patient.sex) + "&age=" + WebUtility.UrlEncode(patient.age) + "&download=0&hospid=" + patient.hospid
                       , "", ConfigValues.gImagePath + "\\" + INV_NO + "_" + ADATE + ".pdf", ConfigValues.gImagePath + "\\" + INV_NO + "_" + INIT + ".pdf");
                 }
                 else
                 {
                     UploadFromApi objUpload = new UploadFromApi();
                     // ddate is formatted with the current culture's short date pattern.
-                    objUpload.UploadFileAsync(url + "/api/UploadFiles?inv_no=" + mcs.inv_no + "&ddate=" + mcs.ddate.ToShortDateString() + "&pname=" + WebUtility.UrlEncode(mcs.pname) +
-                      "&ADDRESS=" + WebUtility.UrlEncode(mcs.address) + "&TELEPHONE=" + WebUtility.UrlEncode(mcs.telephone) + "&SEX=" + WebUtility.UrlEncode(mcs.sex) + "&AGE=" + WebUtility.UrlEncode(mcs.age) + "&DOWNLOAD=FALSE&hospid=" + mcs.hospid
+                    objUpload.UploadFile(url + "/api/UploadFiles?inv_no=" + patient.inv_no + "&ddate=" + patient.ddate.ToShortDateString() + "&pname=" + WebUtility.UrlEncode(patient.pname) +
+                      "&ADDRESS=" + WebUtility.UrlEncode(patient.address) + "&TELEPHONE=" + WebUtility.UrlEncode(patient.telephone) + "&SEX=" + WebUtility.UrlEncode(patient.sex) + "&AGE=" + WebUtility.UrlEncode(patient.age) + "&DOWNLOAD=FALSE&hospid=" + patient.hospid
                       , "", ConfigValues.gImagePath + "\\labreport\\" + INV_NO + "_" + INIT + ".pdf", ConfigValues.gImagePath + "\\labreport\\" + INV_NO + "_" + INIT + ".pdf");
                 }
             }

@@ -5,9 +5,9 @@ namespace Account.Function
     class BarcodeEAN13
     {
         private Int32 EANLen = 12;
-        public string ConvertEAN8(string barcodeString)
+        public string ConvertEAN13(string barcodeString)
         {
-            string strEAN8 = "";
+            string strEAN13 = "";
 
             if (barcodeString.Trim().Length > 0)
             {
@@ -17,14 +17,11 @@ namespace Account.Function
                 for (int i =1; i <=RestChars; i++)
                     fillZeros = fillZeros + "0" ;
 
-                strEAN8 = barcodeString + fillZeros;
+                strEAN13 = barcodeString + fillZeros;
             }
 
 
-            string barcodeText = "";
-            barcodeText = EAN13(strEAN8) + AddOn("");
-
-            return barcodeText;
+            return EAN13(strEAN13) + AddOn("");
 
         }
 
@@ -90,12 +87,10 @@ namespace Account.Function
 
         public object EAN13( string chaine)
         {
-            object aRetVal = null;
+            object aRetVal = "";
 
             int i;
             int t = 0;
-
-            aRetVal = "";
 
             if (chaine.Length == 12)
             {
@@ -127,7 +122,7 @@ namespace Account.Function
 
                     string retval = chaine.Substring(0, 1) + Convert.ToChar(65 + Convert.ToInt32(chaine.Substring(1, 1))).ToString();
 
-                    int nFactSix = Convert.ToInt32(chaine.Substring(0, 1));
+                    int nFirstDigit = Convert.ToInt32(chaine.Substring(0, 1));
 
                     for (i = 3; i <= 7; i++)
                     {
@@ -135,7 +130,7 @@ namespace Account.Function
                         switch (i)
                         {
                             case 3:
-                                switch (nFactSix)
+                                switch (nFirstDigit)
                                 {
                                     case 0:
                                     case 1:
@@ -146,7 +141,7 @@ namespace Account.Function
                                 }
                                 break;
                             case 4:
-                                switch (nFactSix)
+                                switch (nFirstDigit)
                                 {
                                     case 0:
                                     case 4:
@@ -157,7 +152,7 @@ namespace Account.Function
                                 }
                                 break;
                             case 5:
-                                switch (nFactSix)
+                                switch (nFirstDigit)
                                 {
                                     case 0:
                                     case 1:
@@ -169,7 +164,7 @@ namespace Account.Function
                                 }
                                 break;
                             case 6:
-                                switch (nFactSix)
+                                switch (nFirstDigit)
                                 {
                                     case 0:
                                     case 2:
@@ -181,7 +176,7 @@ namespace Account.Function
                                 }
                                 break;
                             case 7:
-                                switch (nFactSix)
+                                switch (nFirstDigit)
                                 {
                                     case 0:
                                     case 3:
@@ -225,7 +220,7 @@ namespace Account.Function
         {
             /**********************      Check Data      ******************************/
             int i;
-            int retval = 0;
+            int checksum = 0;
             string aRetVal = "";
 
             if (chaine.Length == 2 || chaine.Length == 5) // For the second bar code and that header
@@ -243,7 +238,7 @@ namespace Account.Function
 
                     if (chaine.Length == 2)
                     {
-                        retval = 10 + Convert.ToInt32(chaine) % 4;
+                        checksum = 10 + Convert.ToInt32(chaine) % 4;
                     }
                     else
                     {
@@ -251,10 +246,10 @@ namespace Account.Function
                         {
                             for (i = 1; i <= 5; i += 2)
                             {
-                                retval += Convert.ToInt32(chaine.Substring(i - 1, 1));
+                                checksum += Convert.ToInt32(chaine.Substring(i - 1, 1));
                             }
 
-                            retval = (retval * 3 + Convert.ToInt32(chaine.Substring(1, 1)) * 9 + Convert.ToInt32(chaine.Substring(3, 1)) * 9) % 10;
+                            checksum = (checksum * 3 + Convert.ToInt32(chaine.Substring(1, 1)) * 9 + Convert.ToInt32(chaine.Substring(3, 1)) * 9) % 10;
                         }
                     }
 
@@ -269,7 +264,7 @@ namespace Account.Function
                                 int[] aResArrayE = { 4, 5, 6, 7, 8, 9, 10, 11 };
                                 for (int j = 0; j < aResArrayE.Length; j++)
                                 {
-                                    if (aResArrayE[j] == retval)
+                                    if (aResArrayE[j] == checksum)
                                     {
                                         blFlag = true;
                                         break;
@@ -280,7 +275,7 @@ namespace Account.Function
                                 int[] aResArrayTw = { 1, 2, 3, 5, 6, 9, 10, 12 };
                                 for (int qKey = 0; qKey < aResArrayTw.Length; qKey++)
                                 {
-                                    if (aResArrayTw[qKey] == retval)
+                                    if (aResArrayTw[qKey] == checksum)
                                     {
                                         blFlag = true;
                                         break;
@@ -291,7 +286,7 @@ namespace Account.Function
                                 int[] aResArrayTh = { 0, 2, 3, 6, 7, 8 };
                                 for (int qKey = 0; qKey < aResArrayTh.Length; qKey++)
                                 {
-                                    if (aResArrayTh[qKey] == retval)
+                                    if (aResArrayTh[qKey] == checksum)
                                     {
                                         blFlag = true;
                                         break;
@@ -302,7 +297,7 @@ namespace Account.Function
                                 int[] aResArrayFo = { 0, 1, 3, 4, 8, 9 };
                                 for (int qKey = 0; qKey < aResArrayFo.Length; qKey++)
                                 {
-                                    if (aResArrayFo[qKey] == retval)
+                                    if (aResArrayFo[qKey] == checksum)
                                     {
                                         blFlag = true;
                                         break;
@@ -313,7 +308,7 @@ namespace Account.Function
                                 int[] aResArrayFi = { 0, 1, 2, 4, 5, 7 };
                                 for (int qKey = 0; qKey < aResArrayFi.Length; qKey++)
                                 {
-                                    if (aResArrayFi[qKey] == retval)
+                                    if (aResArrayFi[qKey] == checksum)
                                     {
                                         blFlag = true;
                                         break;
@@ -325,22 +320,18 @@ namespace Account.Function
                         if (blFlag) aRetVal += Convert.ToChar( 65 + Convert.ToInt32(chaine.Substring(i - 1, 1))).ToString();
                         else aRetVal += Convert.ToChar(75 + Convert.ToInt32(chaine.Substring(i - 1, 1))).ToString();
 
-                        string chTest;
-
                         if (chaine.Length == 2)
                         {
                             if (i == 1)
                             {
-                                chTest = Convert.ToChar(92).ToString();
-                                aRetVal += chTest;
+                                aRetVal += Convert.ToChar(92).ToString();
                             }
                         }
                         else if (chaine.Length == 5)
                         {
                             if (i < 5)
                             {
-                                chTest = Convert.ToChar(92).ToString();
-                                aRetVal += chTest;
+                                aRetVal += Convert.ToChar(92).ToString();
                             }
                         }
                     }

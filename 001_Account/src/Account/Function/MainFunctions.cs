@@ -30,20 +30,20 @@ namespace Account.Function
 
         public static string decodeasc(string s)
         {
-            string ss;
-            string sss = s;
-            string ssss = "";
-            int i = sss.IndexOf(",");
+            string code;
+            string rest = s;
+            string decoded = "";
+            int i = rest.IndexOf(",");
 
             while (i > 0)
             {
-                ss = sss.Substring(0, i);
-                sss = sss.Substring(i + 1);
-                ssss += Convert.ToChar(Convert.ToInt16(ss)).ToString();
-                i = sss.IndexOf(",");
+                code = rest.Substring(0, i);
+                rest = rest.Substring(i + 1);
+                decoded += Convert.ToChar(Convert.ToInt16(code)).ToString();
+                i = rest.IndexOf(",");
             }
 
-            return ssss;
+            return decoded;
         }
         // Encode to ascii
         public static String encodeasc(String s)
@@ -66,8 +66,8 @@ namespace Account.Function
         public static string ShrinkURL(string strURL)
         {
 
-            string strUrl = "http://tinyurl.com/api-create.php?url=" + strURL.ToLower();
-            HttpWebRequest hwrq = (HttpWebRequest)WebRequest.Create(strUrl);
+            string strApiUrl = "http://tinyurl.com/api-create.php?url=" + strURL.ToLower();
+            HttpWebRequest hwrq = (HttpWebRequest)WebRequest.Create(strApiUrl);
             hwrq.Method = "GET";
             HttpWebResponse hwrp = (HttpWebResponse)hwrq.GetResponse();
 

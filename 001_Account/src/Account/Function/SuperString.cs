@@ -15,32 +15,27 @@ namespace Account.Function
 
         public string Left(int length)
         {
-            string retval = MyString.Substring(0, length);
-            return retval;
+            return MyString.Substring(0, length);
         }
 
         public string Right(int length)
         {
-            string retval = MyString.Substring(MyString.Length - length, length);
-            return retval;
+            return MyString.Substring(MyString.Length - length, length);
         }
 
         public string Mid(int startIndex, int length)
         {
-            string retval = MyString.Substring(startIndex, length);
-            return retval;
+            return MyString.Substring(startIndex, length);
         }
 
 
         public string Mid(int startIndex)
         {
-            string retval = MyString.Substring(startIndex);
-            return retval;
+            return MyString.Substring(startIndex);
         }
         public static implicit operator SuperString(string x)
         {
-            SuperString ss = new SuperString(x);
-            return ss;
+            return new SuperString(x);
         }
         public override string ToString()
         {

@@ -22,12 +22,12 @@ namespace Account.Helpers
             }
         }
 
-        public static async Task Put<T>(string url, T stringValue)
+        public static async Task Put<T>(string url, T contentValue)
         {
             using (var client = new HttpClient())
             {
                 client.BaseAddress = new Uri(apiBasicUri);
-                var content = new StringContent(JsonConvert.SerializeObject(stringValue), Encoding.UTF8, "application/json");
+                var content = new StringContent(JsonConvert.SerializeObject(contentValue), Encoding.UTF8, "application/json");
                 var result =await client.PutAsync(url, content);
                 result.EnsureSuccessStatusCode();
             }
@@ -41,8 +41,7 @@ namespace Account.Helpers
                 var result =await client.GetAsync(url);
                 result.EnsureSuccessStatusCode();
                 var resultContentString =await result.Content.ReadAsStringAsync();
-                var resultContent = JsonConvert.DeserializeObject<T>(resultContentString);
-                return resultContent;
+                return JsonConvert.DeserializeObject<T>(resultContentString);
             }
         }
 

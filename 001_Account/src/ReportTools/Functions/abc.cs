@@ -28,19 +28,18 @@ namespace ReportTools.Functions
        
         public void Test()
         {        
-            bool isComplete=false;
             string urls = "http://localhost/belmedor.api.belmedor/api/UploadFilesEmail?inv_no=AAOD0000003&ddate=2020/12/19&pname=JOHN DOE&ADDRESS=SAMPLETOWN&TELEPHONE=5550100000&SEX=MALE&AGE=34&DOWNLOAD=FALSE";
-            string local = @"\";
+            string filePath = @"\";
 
             Random rnd =new Random();          
             // Random.Next(9999) gives 0 to 9998, so names run from "Imag0" to "Imag9998" with no
             // zero padding and can repeat.
-            string up = "Imag"+rnd.Next(9999).ToString() ;
+            string uploadFileName = "Imag"+rnd.Next(9999).ToString() ;
 
 
             // The empty string goes in as localFilename, so which file gets opened depends
             // entirely on how File.Open treats an empty path.
-            isComplete = Upload(urls, local, "", up);
+            bool isComplete = Upload(urls, filePath, "", uploadFileName);
             if (isComplete)
             {
                 MessageBox.Show("File Uploaded");
@@ -75,12 +74,12 @@ namespace ReportTools.Functions
                 request.Add(new StreamContent(fileStream), "\"file\"", $"\"{filename}\"");
                 // The continuation runs whether the post succeeded, faulted or was cancelled, so
                 // the stream is disposed on every path that reaches it.
-                var response = client.PostAsync(url, request).ContinueWith(task =>
+                var postTask = client.PostAsync(url, request).ContinueWith(task =>
                 {
                     if (task.Status == TaskStatus.RanToCompletion)
                     {
-                        var response1 = task.Result;
-                        if (response1.IsSuccessStatusCode)
+                        var response = task.Result;
+                        if (response.IsSuccessStatusCode)
                         {
                             isFileUploaded = true;
                         }
@@ -89,7 +88,7 @@ namespace ReportTools.Functions
                 });
                 // Blocks until the continuation finishes; reading isFileUploaded before this point
                 // could see false even for a successful post.
-                response.Wait();
+                postTask.Wait();
                 client.Dispose();
             }
             catch (Exception ex)
@@ -105,15 +104,14 @@ namespace ReportTools.Functions
         /// Sends the bytes of uploadFileName under the file name of localFilename, so both paths
         /// must exist. Exceptions are not caught here and propagate to the caller.
         /// </summary>
-        public bool Upload1(string url, string filePath, string localFilename, string uploadFileName)
+        public bool UploadFileBytes(string url, string filePath, string localFilename, string uploadFileName)
         {
             bool isFileUploaded = false;
             var client = new HttpClient();
             var request = new MultipartFormDataContent();
    
 
-            String FilePath = uploadFileName;
-            byte[] byteData = File.ReadAllBytes(FilePath);
+            byte[] byteData = File.ReadAllBytes(uploadFileName);
 
 
             var fileStream = File.Open(localFilename, FileMode.Open);
@@ -121,11 +119,8 @@ namespace ReportTools.Functions
             FileInfo fi = new FileInfo(localFilename);
             var filename = fi.Name;
             
-            using (var m = new MemoryStream())
-            {
-                // Field name "sendimage" is the part name the server sees for the file data.
-                request.Add(new ByteArrayContent(byteData.ToArray()), "sendimage", filename);
-            }           
+            // Field name "sendimage" is the part name the server sees for the file data.
+            request.Add(new ByteArrayContent(byteData.ToArray()), "sendimage", filename);
            
             // This adds a text part whose body is "Content-Type" and whose form name is
             // "application/json"; it does not set a header.
@@ -151,24 +146,21 @@ namespace ReportTools.Functions
 
 
         /// <summary>
-        /// Posts the file under the form field "postedFile". The method runs synchronously despite
-        /// its name, and returns whether the server answered with a success status.
+        /// Posts the file under the form field "postedFile", and returns whether the server answered
+        /// with a success status.
         /// </summary>
-        public bool UploadFileAsync(string urls,string filePath, string localFilename, string uploadFileName)
+        public bool UploadFile(string urls,string filePath, string localFilename, string uploadFileName)
         {
             bool isFileUploaded = false;
-            var proto = ServicePointManager.SecurityProtocol;
 
             var client = new HttpClient();
            var content = new MultipartFormDataContent();
             var fileStream = File.OpenRead(localFilename);
             content.Add(new StreamContent(fileStream), "postedFile", Path.GetFileName(localFilename));
 
-            var url = urls;
-
             // Blocks on the post; a failed request surfaces as an AggregateException rather than a
             // false flag.
-            var result = client.PostAsync(url, content).Result;
+            var result = client.PostAsync(urls, content).Result;
             if (result.IsSuccessStatusCode)
             {
                 isFileUploaded = true;
@@ -195,8 +187,8 @@ namespace BarCode
         /// </summary>
         public static string StringToBarcode(string value)
         {
-            int iNextOrd, icheck, i, iPos;
-            bool bSaveToBarCodeA = true, bcanContinue = true;
+            int iNextOrd, i, iPos;
+            bool bInSetB = true, bcanContinue = true;
             string barcode = string.Empty;
 
             if (value.Length > 0)
@@ -214,12 +206,10 @@ namespace BarCode
                 }
                 if (bcanContinue)		// can do Code 128 using current value
                 {
-                    icheck = 0; // init checkdigit
                     i = 0;      // point to current character in value
                     while (i < value.Length)
                     {
-                        // Despite the name, true means the encoder is in set B; false means set C.
-                        if (bSaveToBarCodeA)	// are we building set B?
+                        if (bInSetB)	// are we building set B?
                         {
                             // Set C packs two digits per symbol, so it only pays off for a run of
                             // at least 4 digits at the start or end, or 6 in the middle.
@@ -248,7 +238,7 @@ namespace BarCode
                                 {
                                     barcode += ((char)(199)).ToString(); // code C            
                                 }
-                                bSaveToBarCodeA = false; // in code C now
+                                bInSetB = false; // in code C now
                             }
                             else  // start B or still in B
                             {
@@ -259,10 +249,9 @@ namespace BarCode
                                 }
                             }
                         }
-                        if (!bSaveToBarCodeA) // if in setC then look for 2 numerics
+                        if (!bInSetB) // if in setC then look for 2 numerics
                         {
-                            iPos = 2;
-                            iPos = IsNumber(value, i, iPos);
+                            iPos = IsNumber(value, i, 2);
                             if (iPos < 0)
                             {
                                 // Two digits become a value from 0 to 99, e.g. "42" gives 42 and
@@ -277,10 +266,10 @@ namespace BarCode
                                 // A lone trailing digit or a non-digit pair ends set C, and the
                                 // current char is then written in set B below.
                                 barcode += ((char)(200)).ToString(); // go back to table B
-                                bSaveToBarCodeA = true;
+                                bInSetB = true;
                             }
                         }
-                        if (bSaveToBarCodeA)  // set B: simple accumulation of the char
+                        if (bInSetB)  // set B: simple accumulation of the char
                         {
                             // In set B the code value is the ASCII code minus 32, and the font
                             // prints it as the char itself.
@@ -357,7 +346,7 @@ namespace BarCode
             bool isvalidInput = true;
             char achar;
             string barcode = string.Empty;
-            int i = 0;
+            int checksum = 0;
 
             if (value.Length > 0)
             {
@@ -387,52 +376,52 @@ namespace BarCode
                         {
                             // Each branch turns the char into its Code 39 value from 0 to 42, e.g.
                             // '0'→0, 'A'(65)-55→10, '-'(45)-9→36, '$'(36)+3→39, ' '(32)+6→38.
-                            i = i + (achar - 48);
+                            checksum = checksum + (achar - 48);
                         }
                         else if ((achar >= 'A') && (achar <= 'Z'))
                         {
-                            i = i + (achar - 55);
+                            checksum = checksum + (achar - 55);
                         }
                         else if ((achar == '-') || (achar == '.'))
                         {
-                            i = i + (achar - 9);
+                            checksum = checksum + (achar - 9);
                         }
                         else if (achar == '$')
                         {
-                            i = i + (achar + 3);
+                            checksum = checksum + (achar + 3);
                         }
                         else if (achar == '/')
                         {
-                            i = i + (achar - 7);
+                            checksum = checksum + (achar - 7);
                         }
                         else if (achar == '+')
                         {
-                            i = i + (achar - 2);
+                            checksum = checksum + (achar - 2);
                         }
                         else if (achar == '%')
                         {
-                            i = i + (achar + 5);
+                            checksum = checksum + (achar + 5);
                         }
                         else if (achar == ' ')
                         {
-                            i = i + (achar + 6);
+                            checksum = checksum + (achar + 6);
                         }
                     }
                     if (addChecksum)
                     {
                         // Mod-43 check char. "AB" gives 10+11=21, which is written as 'L'.
-                        i = i % 43;	// 43 valid code 39 chars
-                        if ((i >= 0) && (i <= 9))
+                        checksum = checksum % 43;	// 43 valid code 39 chars
+                        if ((checksum >= 0) && (checksum <= 9))
                         {
-                            barcode += ((char)(i + 48)).ToString();
+                            barcode += ((char)(checksum + 48)).ToString();
                         }
-                        else if ((i >= 10) && (i <= 35))
+                        else if ((checksum >= 10) && (checksum <= 35))
                         {
-                            barcode += ((char)(i + 55)).ToString();
+                            barcode += ((char)(checksum + 55)).ToString();
                         }
                         else
                         {
-                            switch (i)
+                            switch (checksum)
                             {
                                 case 36:
                                     barcode += "-";
