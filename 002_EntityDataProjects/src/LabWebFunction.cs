@@ -1,6 +1,3 @@
-using System;
-using System.Windows.Forms;
-
 namespace EntityDataProjects
 {
     /// <summary>
@@ -19,22 +16,6 @@ namespace EntityDataProjects
         {
             db.sp_LabWebReportUploadInsert(hospid, inv_no, pname, address, telephone, password, filenames);
             db.SaveChanges();
-        }
-    }
-
-    static class Program
-    {
-        /// <summary>
-        /// The main entry point for the application.
-        /// </summary>
-        [STAThread]
-        static void Main()
-        {
-            Application.EnableVisualStyles();
-            // This must run before any window is created; once a form exists the call throws
-            // InvalidOperationException.
-            Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1());
         }
     }
 }
