@@ -446,7 +446,7 @@ Many function are used for various purporse
             return result;
         }
         #endregion
-        // Method Name: TableDelete
+        // Method Name: DeleteTable
         //Delete the record from the database
         //various table name is accepted.
         #region "delete the table in bulk or single."

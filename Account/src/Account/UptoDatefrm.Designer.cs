@@ -118,7 +118,7 @@ namespace Account
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Date Range";
-            this.Load += new System.EventHandler(this.DateRangefrm_Load);
+            this.Load += new System.EventHandler(this.UptoDatefrm_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -34,7 +34,7 @@ namespace Account
         /// Index 0 is "BS", so the dialog opens in BS mode. Both controls are filled from gUptoDt,
         /// so switching type shows the same date.
         /// </summary>
-        private void DateRangefrm_Load(object sender, EventArgs e)
+        private void UptoDatefrm_Load(object sender, EventArgs e)
         {
             cbotype.SelectedIndex = 0;
             cbotypechange();
